@@ -1,0 +1,482 @@
+using System;
+using System.ComponentModel;
+using System.Text;
+using System.Windows.Forms;
+using System.Reflection;
+
+namespace valmetra
+{
+	public partial class DataForm : Form
+	{
+		#region 宣言
+
+		/// <summary>
+		/// 定数格納用クラスのオブジェクト
+		/// </summary>
+		private ConstData cData = new ConstData();
+
+		/// <summary>
+		/// 全角半角文字変換クラスのオブジェクト
+		/// </summary>
+		private mojiConvert mojiConv = new mojiConvert();
+
+		/// <summary>
+		/// バンク情報格納用配列（24バンク分）
+		/// </summary>
+		/// <remarks>[0]~[ 5] : データ[500~999]中の [100~599] のバンク情報の格納先
+		/// <para>[6]~[11] : データ[  0~499]中の [100~599] のバンク情報の格納先</para>
+		/// <para>[12]~[13] : データ[500~599]中の [600~699] のバンク情報の格納先</para>
+		/// <para>[14]~[17] : データ[  0~299]中の [600~899] のバンク情報の格納先</para>
+		/// <para>[18]      : データ[ 46   ]中の [900~999] のバンク情報の格納先</para>
+		/// <para>[19]~[21] : データ[300~599]中の [300~599] のバンク情報の格納先</para>
+		/// <para>[ 0] : 500 ：DataSpecial_B.BNKKANSAI ( D7[0~F] )</para>
+		/// <para>[ 1] : 501 ：DataSpecial_B.BNKCHUBU  ( D6[0~F] )</para>
+		/// <para>[ 2] : 502 ：DataSpecial_B.BNKKANTOU ( D5[0~F] )</para>
+		/// <para>[ 3] : 503 ：DataSpecial_B.BNKTOUHOKU( D4[0~F] )</para>
+		/// <para>[ 4] : 504 ：DataSpecial_B.BNKKOUSIN ( D3[0~F] )</para>
+		/// <para>[ 5] : 505 ：DataSpecial_B.BNKKYUSHU ( D2[0~F] )</para>
+		/// <para>[ 6] : 500 ：DataSpecial.BNKJR     ( D1[0~F] )</para>
+		/// <para>[ 7] : 501 ：DataSpecial.BNKFIRE   ( D0[0~F] )</para>
+		/// <para>[ 8] : 502 ：DataSpecial.BNKRESQ   ( CF[0~F] )</para>
+		/// <para>[ 9] : 503 ：DataSpecial.BNKMICC   ( CE[03~0C] )</para>
+		/// <para>[10] : 504 ：DataSpecial.BNKVHF    ( CD[0~F] )</para>
+		/// <para>[11] : 505 ：DataSpecial.BNKVUCV   ( CC[0~F] )</para>
+		/// <para>[12] : 500 ：DataSpecial_A.BNKWxDATA.BNK ( D7[0~F] )</para>
+		/// <para>[13] : 501 ：DataSpecial_A.BNKNEW   ( CD[0~F] )</para>
+		/// <para>[14] : 600 ：DataSpecial.BNKDEC2    ( B8[0~F] )</para>
+		/// <para>[15] : 601 ：DataSpecial.BNKDEC1    ( B9[0~F] )</para>
+		/// <para>[16] : 602 ：DataSpecial.BNKHEX2    ( BA[0~F] )</para>
+		/// <para>[17] : 603 ：DataSpecial.BNKHEX1    ( BB[0~F] )</para>
+		/// <para>[18] : 900 ：DataSpecial.BNKMAIN    ( AF[0~F] )</para>
+		/// <para>[19] : 300 ：DataSpecial.BNKMA1~MA5 ( 8A[0~F],8B[0~F],8C[0~F],8D[0~F],8E[0~F]下4bit )</para>
+		/// <para>[20] : 301 ：DataSpecial.BNKMA1~MA5 ( 8E[4~7] )</para>
+		/// <para>[21] : 302 ：DataSpecial.BNKMA1~MA5 ( 8E[8~B] )</para>
+		/// <para>[22] : 警報用バンク二進データ１回目置き場</para>
+		/// <para>[23] : 警報用バンク二進データ２回目置き場</para>
+		/// </remarks>
+		private int[] BankSet = new int[24];
+
+		/// <summary>
+		/// コピー用データ
+		/// </summary>
+		private DgvClass cpData = new DgvClass();
+		/// <summary>
+		/// Further copy buffers alongside cpData, held for the life of the form.
+		/// </summary>
+		private DgvClass cpData1 = new DgvClass();
+		private DgvClass cpData2 = new DgvClass();
+
+		/// <summary>
+		/// スペシャルデータの行数格納変数
+		/// </summary>
+		private int colmax_Normal = 900;
+		/// <summary>
+		/// Row counts per channel group; each sizes the matching backup grid in the constructor,
+		/// e.g. 900 rows for dgv_Normal_bak and 10 for dgv_Wx_bak.
+		/// </summary>
+		private int colmax_Skip = 99;
+		private int colmax_Pms = 100;
+		private int colmax_VfoA = 11;
+		private int colmax_VfoB = 6;
+		private int colmax_Home = 11;
+		private int colmax_AmFm = 177;
+		private int colmax_Slpr = 20;
+		private int colmax_Tanpa = 89;
+		private int colmax_MicC = 13;
+		private int colmax_Rescue = 20;
+		private int colmax_FireF = 85;
+		private int colmax_Jr = 19;
+		private int colmax_Vhf = 57;
+
+		/// <summary>
+		/// スペシャルデータの行数格納変数
+		/// </summary>
+		private int colmax_Wx = 10;
+
+		/// <summary>
+		/// バンク最大数格納変数
+		/// </summary>
+		private int BankMax = 100;
+
+		#region バンド情報の入力範囲制限用の宣言
+
+		/// <summary>
+		/// バンド情報制限変数の宣言
+		/// </summary>
+		public Decimal AMmin = 0.504M;
+		/// <summary>
+		/// Band limits in MHz. Each band's min equals the previous band's max, e.g. SWmax 29 and
+		/// B50min 29, so a boundary value falls into two ranges and the order of checks decides
+		/// which band wins.
+		/// </summary>
+		public Decimal AMmax = 1.8M;
+		/// <summary>
+		/// SWmin and AMmax are both 1.8, so 1.8 MHz is both the top of AM and the bottom of short
+		/// wave.
+		/// </summary>
+		public Decimal SWmin = 1.8M;//min2：短波1.6 ⇒ 1.8
+		public Decimal SWmax = 29M;
+		public Decimal B50min = 29M;//min3：50MHzアマチュア帯29 ⇒ 50
+		public Decimal B50max = 76M;
+		public Decimal FMmin = 76M;
+		public Decimal FMmax = 108M;
+		public Decimal AIRmin = 108M;
+		public Decimal AIRmax = 137M;
+		public Decimal B144min = 137M;//min4：アマチュア帯137 ⇒ 144
+		public Decimal B144max = 174M;
+		public Decimal VHFmin = 174M;
+		public Decimal VHFmax = 222M;
+		public Decimal INF1min = 222M;
+		public Decimal INF1max = 430M;
+		public Decimal B430min = 430M;
+		public Decimal B430max = 470M;
+		public Decimal UHFmin = 470M;
+		public Decimal UHFmax = 770M;
+		/// <summary>
+		/// UHFB overlaps UHF: both start at 470, but UHFB stops at 580 while UHF runs on to 770.
+		/// </summary>
+		public Decimal UHFBmin = 470M;
+		public Decimal UHFBmax = 580M;
+		public Decimal INF2min = 770M;
+		public Decimal INF2max = 1000M;
+
+		#endregion
+
+		/// <summary>
+		/// Shift_JIS must match the encoding used by the resource file; reading or writing those
+		/// strings with another encoding would garble channel names.
+		/// </summary>
+		private System.Text.Encoding sjisEnc = System.Text.Encoding.GetEncoding("Shift_JIS");//※リソースファイルの文字コード指定で「SJIS」を使用しているため、同じものを指定
+
+		#endregion
+
+		#region DataFormに関する処理
+
+		/// <summary>
+		/// コンストラクタ
+		/// </summary>
+		/// <param name="mainData">メモリー情報の格納先クラスオブジェクト</param>
+		public DataForm(ref MemoryDataBase mainData, MainForm mForm)
+		{
+			//親フォームオブジェクトを取得する
+			mfd = mForm;
+
+			// The ref parameter is overwritten with a fresh MemoryDataBase built for the current
+			// cpuType, so the caller's object is replaced, not filled; whatever it held before is
+			// no longer reachable through that reference.
+			MemoryDataBase asyncMemoryDataBase = new MemoryDataBase(mfd.cpuType); mainData = asyncMemoryDataBase;
+
+			//CellLockFlag を ON
+			CellLockFlag = 1;
+
+			//コンポーネントの初期処理
+			InitializeComponent();
+
+			//TabPage制御クラスのオブジェクトを生成
+			this._tabPageManager = new TabPageManager(this.tabc_DataForm);
+
+			//CPUのタイプが１の場合は、１４に対応するタブを非表示
+			//それ以外の場合は、６、７、９～１２に対応するタブを非表示
+			if (mfd.cpuType == 1) {
+				// Tab indexes are positions in tabc_DataForm as TabPageManager sees them;
+				// reordering tab pages in the designer changes which group these calls hide.
+				this._tabPageManager.ChangeTabPageVisible(14, false); // タブ表示を変更
+			} else {
+				// For any cpuType other than 1, tabs 6, 7 and 9 to 12 are hidden, while tab 14
+				// stays visible; cpuType 1 hides only tab 14.
+				this._tabPageManager.ChangeTabPageVisible(6, false); // タブ表示を変更
+				this._tabPageManager.ChangeTabPageVisible(7, false); // タブ表示を変更
+				this._tabPageManager.ChangeTabPageVisible(9, false); // タブ表示を変更
+				this._tabPageManager.ChangeTabPageVisible(10, false); // タブ表示を変更
+				this._tabPageManager.ChangeTabPageVisible(11, false); // タブ表示を変更
+				this._tabPageManager.ChangeTabPageVisible(12, false); // タブ表示を変更
+			}
+
+			// Each backup grid gets exactly the row count of its group, so a row index in a
+			// visible grid maps onto the same index here; changing a colmax value without the
+			// matching grid changes that pairing.
+			dgv_Normal_bak.Rows.Add(this.colmax_Normal);
+			dgv_Skip_bak.Rows.Add(this.colmax_Skip);
+			dgv_Pms_bak.Rows.Add(this.colmax_Pms);
+			dgv_VfoA_bak.Rows.Add(this.colmax_VfoA);
+			dgv_VfoB_bak.Rows.Add(this.colmax_VfoB);
+			dgv_Home_bak.Rows.Add(this.colmax_Home);
+			dgv_AmFm_bak.Rows.Add(this.colmax_AmFm);
+			dgv_Slpr_bak.Rows.Add(this.colmax_Slpr);
+			dgv_Tanpa_bak.Rows.Add(this.colmax_Tanpa);
+			dgv_MicC_bak.Rows.Add(this.colmax_MicC);
+			dgv_Rescue_bak.Rows.Add(this.colmax_Rescue);
+			dgv_FireF_bak.Rows.Add(this.colmax_FireF);
+			dgv_Jr_bak.Rows.Add(this.colmax_Jr);
+			dgv_Vhf_bak.Rows.Add(this.colmax_Vhf);
+			dgv_Wx_bak.Rows.Add(this.colmax_Wx);
+			
+			//【周波数】列のデータ表示形式を変更
+			dgv_Normal.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Normal.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Normal.Columns[4].DefaultCellStyle.Format = "n5";
+
+			//各、【周波数】列を固定する。
+			dgv_Normal.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			// The same format and frozen column are repeated for each grid; a new grid must get
+			// all four lines or its frequencies will show unformatted.
+			dgv_Skip.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Skip.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Skip.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_Skip.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_Pms.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Pms.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Pms.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_Pms.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_VfoA.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_VfoA.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_VfoA.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_VfoA.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_VfoB.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_VfoB.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_VfoB.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_VfoB.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_Home.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Home.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Home.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_Home.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_AmFm.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_AmFm.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_AmFm.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_AmFm.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_Slpr.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Slpr.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Slpr.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_Slpr.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_Tanpa.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Tanpa.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Tanpa.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_Tanpa.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_MicC.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_MicC.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_MicC.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_MicC.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_Rescue.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Rescue.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Rescue.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_Rescue.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_FireF.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_FireF.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_FireF.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_FireF.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_Jr.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Jr.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Jr.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_Jr.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_Vhf.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Vhf.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Vhf.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_Vhf.Columns[2].Frozen = true; // シートの最左端列に初期固定
+			dgv_Wx.Columns[2].DefaultCellStyle.Format = "n5";
+			dgv_Wx.Columns[3].DefaultCellStyle.Format = "n5";
+			dgv_Wx.Columns[4].DefaultCellStyle.Format = "n5";
+			dgv_Wx.Columns[2].Frozen = true; // シートの最左端列に初期固定
+
+			//CellFormatting イベント呼び出し防止用フラグを OFF
+			CellLockFlag = 0;
+
+			// バンドの入力制限コードを入力規制コードが入った2次元配列に格納する処理
+			chg_band_minmax();
+		}
+
+		/// <summary>
+		/// フォームロード時に、ダブルバッファを有効にする
+		/// </summary>
+		/// <param name="sender">イベント発生オブジェクト</param>
+		/// <param name="e">EventArgs</param>
+		private void DataForm_Load(object sender, EventArgs e)
+		{
+			// DataGridViewの型を取得
+			Type myType = typeof(DataGridView);
+
+			// dgv_Normalのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo myPropertyInfo = myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			myPropertyInfo.SetValue(this.dgv_Normal, true, null);
+
+			// DataGridViewの型を取得
+			Type s_myType = typeof(DataGridView);
+
+			// dgv_Skipのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo s_myPropertyInfo = s_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			s_myPropertyInfo.SetValue(this.dgv_Skip, true, null);
+
+			// DataGridViewの型を取得
+			Type p_myType = typeof(DataGridView);
+
+			// dgv_Pmsのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo p_myPropertyInfo = p_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			p_myPropertyInfo.SetValue(this.dgv_Pms, true, null);
+
+			// DataGridViewの型を取得
+			Type VA_myType = typeof(DataGridView);
+
+			// dgv_VfoAのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo VA_myPropertyInfo = VA_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			VA_myPropertyInfo.SetValue(this.dgv_VfoA, true, null);
+
+			// DataGridViewの型を取得
+			Type VB_myType = typeof(DataGridView);
+
+			// dgv_VfoBのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo VB_myPropertyInfo = VB_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			VB_myPropertyInfo.SetValue(this.dgv_VfoB, true, null);
+
+			// DataGridViewの型を取得
+			Type H_myType = typeof(DataGridView);
+
+			// dgv_Homeのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo H_myPropertyInfo = H_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			H_myPropertyInfo.SetValue(this.dgv_Home, true, null);
+
+			// DataGridViewの型を取得
+			Type A_myType = typeof(DataGridView);
+
+			// dgv_AmFmのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo A_myPropertyInfo = A_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			A_myPropertyInfo.SetValue(this.dgv_AmFm, true, null);
+
+			// DataGridViewの型を取得
+			Type SL_myType = typeof(DataGridView);
+
+			// dgv_Slprのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo SL_myPropertyInfo = SL_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			SL_myPropertyInfo.SetValue(this.dgv_Slpr, true, null);
+
+			// DataGridViewの型を取得
+			Type T_myType = typeof(DataGridView);
+
+			// dgv_Tanpaのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo T_myPropertyInfo = T_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			T_myPropertyInfo.SetValue(this.dgv_Tanpa, true, null);
+
+			// DataGridViewの型を取得
+			Type MC_myType = typeof(DataGridView);
+
+			// dgv_MicCのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo MC_myPropertyInfo = MC_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			MC_myPropertyInfo.SetValue(this.dgv_MicC, true, null);
+
+			// DataGridViewの型を取得
+			Type R_myType = typeof(DataGridView);
+
+			// dgv_Rescueのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo R_myPropertyInfo = R_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			R_myPropertyInfo.SetValue(this.dgv_Rescue, true, null);
+
+			// DataGridViewの型を取得
+			Type F_myType = typeof(DataGridView);
+
+			// dgv_FireFのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo F_myPropertyInfo = F_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			F_myPropertyInfo.SetValue(this.dgv_FireF, true, null);
+
+			// DataGridViewの型を取得
+			Type J_myType = typeof(DataGridView);
+
+			// dgv_Jrのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo J_myPropertyInfo = J_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			J_myPropertyInfo.SetValue(this.dgv_Jr, true, null);
+
+			// DataGridViewの型を取得
+			Type V_myType = typeof(DataGridView);
+
+			// dgv_Vhfのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo V_myPropertyInfo = V_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			V_myPropertyInfo.SetValue(this.dgv_Vhf, true, null);
+
+			// DataGridViewの型を取得
+			Type W_myType = typeof(DataGridView);
+
+			// dgv_Wxのダブルバッファのプロパティを取得
+			System.Reflection.PropertyInfo W_myPropertyInfo = W_myType.GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+			// ダブルバッファのプロパティにTrueをセットする
+			W_myPropertyInfo.SetValue(this.dgv_Wx, true, null);
+		}
+
+		/// <summary>
+		/// データ新規入力フォーム終了時に起動
+		/// </summary>
+		/// <param name="sender">イベント発生オブジェクト</param>
+		/// <param name="e">FormClosingEventArgs</param>
+		private void DataForm_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			// The prompt appears only when chk_SavedFlag is 1; any other value lets the form close
+			// without asking.
+			if (chk_SavedFlag == 1) {
+				// cpuType 1 gets the Japanese prompt, every other type the English one; the Yes,
+				// No and Cancel handling is the same in both branches.
+				if (mfd.cpuType == 1) {
+					// No closes without saving; only Cancel keeps the form open.
+					DialogResult result = System.Windows.Forms.MessageBox.Show("保存してから閉じますか?", "確認", MessageBoxButtons.YesNoCancel);
+					if (result == DialogResult.Yes) {
+						// Saving is handed to the main form; the close then carries on whatever
+						// the save did.
+						mfd.FileNameSave();
+					} else if (result == DialogResult.Cancel) {
+						// Setting Cancel stops this close, so the form and its unsaved data stay
+						// open.
+						e.Cancel = true;
+					}
+				} else {
+					DialogResult result = System.Windows.Forms.MessageBox.Show("Do you want to save changes to Document? ", "Information", MessageBoxButtons.YesNoCancel);
+					if (result == DialogResult.Yes) {
+						mfd.FileNameSave();
+					} else if (result == DialogResult.Cancel) {
+						e.Cancel = true;
+					}
+				}
+			}
+		}
+		#endregion
+
+		#region その他（あまり使われていない）
+
+		/// <summary>
+		/// Sets ReadOnly on columns 3 through 47 of one row; despite the name, passing true locks
+		/// the cells and false unlocks them.
+		/// </summary>
+		public void cell_row_enable(ref System.Windows.Forms.DataGridView dgv, int row, Boolean val)
+		{
+			// Columns 0 to 2 are left untouched, and the grid must have at least 48 columns or the
+			// indexer throws.
+			for (var i = 3; i < 48; i++) {
+				dgv[i, row].ReadOnly = val;
+			}
+		}
+		#endregion
+	}
+}
