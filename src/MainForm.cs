@@ -1,0 +1,51 @@
+using System;
+using System.Windows.Forms;
+
+namespace valmetra
+{
+	/// <summary>
+	/// メイン画面: holds the program's data and opens the other windows from its menu.
+	/// </summary>
+	public class MainForm : Form
+	{
+		/// <summary>
+		/// CPUのタイプ (1 is the Japanese model, ConstData.cpu_Type.cpu_jp)
+		/// </summary>
+		public int cpuType;
+
+		/// <summary>
+		/// The program's data, shared with the windows the menu opens.
+		/// </summary>
+		public MemoryDataBase mainData;
+
+		private MenuStrip mns_Main = new MenuStrip();
+		private ToolStripMenuItem mni_File = new ToolStripMenuItem();
+		private ToolStripMenuItem mni_Exit = new ToolStripMenuItem();
+
+		public MainForm(int cType)
+		{
+			cpuType = cType;
+			mainData = new MemoryDataBase(cpuType);
+
+			bool jp = (cpuType == (int)ConstData.cpu_Type.cpu_jp);
+			mni_File.Name = "mni_File";
+			mni_File.Text = jp ? "ファイル" : "File";
+			mni_Exit.Name = "mni_Exit";
+			mni_Exit.Text = jp ? "終了" : "Exit";
+			mni_Exit.Click += new EventHandler(mni_Exit_Click);
+			mni_File.DropDownItems.Add(mni_Exit);
+			mns_Main.Items.Add(mni_File);
+
+			IsMdiContainer = true;
+			MainMenuStrip = mns_Main;
+			Controls.Add(mns_Main);
+			ClientSize = new System.Drawing.Size(1024, 768);
+			Text = "valmetra";
+		}
+
+		private void mni_Exit_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+	}
+}
