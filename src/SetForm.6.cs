@@ -517,6 +517,7 @@ namespace valmetra
 			this.cmb_WiresX_dgid.Name = "cmb_WiresX_dgid";
 			this.cmb_WiresX_dgid.Size = new System.Drawing.Size(87, 20);
 			this.cmb_WiresX_dgid.TabIndex = 47;
+			this.cmb_WiresX_dgid.SelectedIndexChanged += new System.EventHandler(this.cmb_WiresX_dgid1_SelectedIndexChanged);
 			// 
 			// lbl_WiresX_dgid
 			// 

@@ -571,7 +571,7 @@ namespace valmetra
             rdb_BeaconStatusText_1.TabStop = true;
             rdb_BeaconStatusText_1.Text = "1";
             rdb_BeaconStatusText_1.UseVisualStyleBackColor = true;
-            rdb_BeaconStatusText_1.CheckedChanged += new System.EventHandler(this.txt_BeaconStatusText_1_TextChanged);
+            rdb_BeaconStatusText_1.CheckedChanged += new System.EventHandler(this.rdb_BeaconStatusText_1_CheckedChanged);
             grb_DigiPath.Controls.Add(this.label182);
             grb_DigiPath.Controls.Add(this.label183);
             grb_DigiPath.Controls.Add(this.label180);

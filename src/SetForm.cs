@@ -8,6 +8,38 @@ namespace valmetra
     {
         mojiConvert mojiConv = new mojiConvert();
 
+        /// <summary>
+        /// The program's data that the controls show and change.
+        /// </summary>
+        private MemoryDataBase memWork;
+
+        /// <summary>
+        /// CPUのタイプ: 1 shows the Japanese messages.
+        /// </summary>
+        private byte cpuType;
+
+        /// <summary>
+        /// 1 while the form fills its grids and shows the stored values (Comboの操作イベント対策).
+        /// </summary>
+        private int InitFlag;
+
+        /// <summary>
+        /// Smart beaconing: the largest low speed and high speed.
+        /// </summary>
+        private const int SmtBeacon_LowSpeed_Max = 30;
+        private const int SmtBeacon_HighSpeed_Max = 90;
+
+        /// <summary>
+        /// The DTMF characters in code order: a DTMF memory or password character is stored as its
+        /// position here.
+        /// </summary>
+        private char[] tbl_Dtmf = { '0', '1', '2', '3', '4', '5', '6', '7', '8', '9', 'A', 'B', 'C', 'D', '*', '#', '-', ',' };
+
+        /// <summary>
+        /// The symbol codes of SYMBOL 01 to SYMBOL 64 in the MY symbol lists.
+        /// </summary>
+        private const string tbl_MySimbol = "!\"#$%&'()*+,-./0123456789:;<=>?@ABCDEFGHIJKLMNOPQRSTUVWXYZ[\\]^_`";
+
         //========================================================
         //  Constructor
         //========================================================
