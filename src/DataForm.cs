@@ -129,7 +129,7 @@ namespace valmetra
 					{
 						// The DCS direction text is looked up in the Japanese or the English table
 						// to match the CPU type, so the index matches the language the grid shows.
-						if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+						if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 						{
 							memWork.memData.memChNorm[i].DcsCodeRev = (byte)Array.IndexOf(cData.tbl_DcsDim, dgv_Normal.Rows[i].Cells[11].Value.ToString());
 						}
@@ -230,7 +230,7 @@ namespace valmetra
 					// message names the row counting from 1.
 					if (!chk_frq_step(tmpFrq, memWork.memData.memChNorm[i]))
 					{
-						if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+						if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 						{
 							MessageBox.Show("標準メモリの" + (i + 1) + "行目の受信周波数の値が異常です", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						}
@@ -315,7 +315,7 @@ namespace valmetra
 					}
 					if (dgv_Skip.Rows[i].Cells[11].Value != null)
 					{
-						if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+						if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 						{
 							memWork.memData.memChSkip[i].DcsCodeRev = (byte)Array.IndexOf(cData.tbl_DcsDim, dgv_Skip.Rows[i].Cells[11].Value.ToString());
 						}
@@ -402,7 +402,7 @@ namespace valmetra
 					}
 					if (!chk_frq_step(tmpFrq, memWork.memData.memChSkip[i]))
 					{
-						if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+						if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 						{
 							MessageBox.Show("SKIPメモリの" + (i + 1) + "行目の受信周波数の値が異常です", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						}
@@ -486,7 +486,7 @@ namespace valmetra
 					}
 					if (dgv_Pms.Rows[i].Cells[11].Value != null)
 					{
-						if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+						if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 						{
 							memWork.memData.memChPms[i].DcsCodeRev = (byte)Array.IndexOf(cData.tbl_DcsDim, dgv_Pms.Rows[i].Cells[11].Value.ToString());
 						}
@@ -576,7 +576,7 @@ namespace valmetra
 					}
 					if (!chk_frq_step(tmpFrq, memWork.memData.memChPms[i]))
 					{
-						if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+						if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 						{
 							MessageBox.Show("PMSメモリの" + (i + 1) + "行目の受信周波数の値が異常です", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						}
@@ -659,7 +659,7 @@ namespace valmetra
 				}
 				if (dgv_VfoA.Rows[i].Cells[11].Value != null)
 				{
-					if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+					if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 					{
 						memWork.memData.abandVFO[i + offset].DcsCodeRev = (byte)Array.IndexOf(cData.tbl_DcsDim, dgv_VfoA.Rows[i].Cells[11].Value.ToString());
 					}
@@ -721,7 +721,7 @@ namespace valmetra
 				// have been written.
 				if (!chk_frq_step(tmpFrq, memWork.memData.abandVFO[i + offset]))
 				{
-					if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+					if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 					{
 						MessageBox.Show("VFO Aメモリの" + (i + 1) + "行目の受信周波数の値が異常です", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
@@ -787,7 +787,7 @@ namespace valmetra
 				}
 				if (dgv_VfoB.Rows[i].Cells[11].Value != null)
 				{
-					if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+					if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 					{
 						memWork.memData.bbandVFO[i + voffset].DcsCodeRev = (byte)Array.IndexOf(cData.tbl_DcsDim, dgv_VfoB.Rows[i].Cells[11].Value.ToString());
 					}
@@ -847,7 +847,7 @@ namespace valmetra
 
 				if (!chk_frq_step(tmpFrq, memWork.memData.bbandVFO[i + voffset]))
 				{
-					if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+					if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 					{
 						MessageBox.Show("VFO Bの" + (i + 1) + "行目の受信周波数の値が異常です", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
@@ -935,7 +935,7 @@ namespace valmetra
 				}
 				if (dgv_Home.Rows[i].Cells[11].Value != null)
 				{
-					if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+					if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 					{
 						memWork.memData.homeCh[i + offset].DcsCodeRev = (byte)Array.IndexOf(cData.tbl_DcsDim, dgv_Home.Rows[i].Cells[11].Value.ToString());
 					}
@@ -994,7 +994,7 @@ namespace valmetra
 				}
 				if (!chk_frq_step(tmpFrq, memWork.memData.homeCh[i + offset]))
 				{
-					if (mfd.cpuType == (int)cData.cpu_Type.cpu_jp)
+					if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp)
 					{
 						MessageBox.Show("HOMEの" + (i + 1) + "行目の受信周波数の値が異常です", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
@@ -1155,11 +1155,11 @@ namespace valmetra
 					//コメント
 					if (dgv_MicC.Rows[i].Cells[47].Value != null)
 					{
-						memWork.CommentData.memCommentPmsMemory[i] = dgv_MicC.Rows[i].Cells[47].Value.ToString();
+						memWork.CommentData.memCommentWiressC[i] = dgv_MicC.Rows[i].Cells[47].Value.ToString();
 					}
 					else
 					{
-						memWork.CommentData.memCommentPmsMemory[i] = "";
+						memWork.CommentData.memCommentWiressC[i] = "";
 					}
 				}
 				else

@@ -165,6 +165,7 @@ namespace valmetra
 			// cpuType, so the caller's object is replaced, not filled; whatever it held before is
 			// no longer reachable through that reference.
 			MemoryDataBase asyncMemoryDataBase = new MemoryDataBase(mfd.cpuType); mainData = asyncMemoryDataBase;
+			memWork = mainData;
 
 			//CellLockFlag を ON
 			CellLockFlag = 1;
@@ -477,6 +478,186 @@ namespace valmetra
 				dgv[i, row].ReadOnly = val;
 			}
 		}
+		#endregion
+
+		#region バンド・ステップ判定
+
+		/// <summary>
+		/// バンドの下限・上限 [band, 0 = min / 1 = max], one band per VFO slot
+		/// </summary>
+		private decimal[,] bandLimit = new decimal[12, 2];
+
+		/// <summary>
+		/// Fills the band table from AMmin ... INF2max in declaration order.
+		/// </summary>
+		public void chg_band_minmax()
+		{
+			decimal[] limit = { AMmin, AMmax, SWmin, SWmax, B50min, B50max, FMmin, FMmax, AIRmin, AIRmax, B144min, B144max,
+				VHFmin, VHFmax, INF1min, INF1max, B430min, B430max, UHFmin, UHFmax, UHFBmin, UHFBmax, INF2min, INF2max };
+			for (int i = 0; i < 12; i++)
+			{
+				bandLimit[i, 0] = limit[i * 2];
+				bandLimit[i, 1] = limit[i * 2 + 1];
+			}
+		}
+
+		private bool in_Band(decimal frq, int band)
+		{
+			return bandLimit[band, 0] <= frq && frq <= bandLimit[band, 1];
+		}
+
+		/// <summary>
+		/// The band of a frequency: the first in the table that holds it, so a boundary value belongs
+		/// to the lower band; -1 outside every band.
+		/// </summary>
+		private int get_Band(decimal frq)
+		{
+			for (int i = 0; i < 12; i++)
+			{
+				if (in_Band(frq, i))
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		/// <summary>
+		/// Stores the frequency's band in channel i and in its directory entry base + i.
+		/// </summary>
+		public void set_BandBitData(decimal frq, ref MemoryChannel[] ch, ref MemoryDirectory[] dir, int i, int chBase)
+		{
+			ch[i].Band = (byte)get_Band(frq);
+			dir[chBase + i].Band = ch[i].Band;
+		}
+
+		/// <summary>
+		/// Stores the frequency's band in VFO or home slot i.
+		/// </summary>
+		public void set_BandBitDataVfo(decimal frq, ref MemoryChannel[] ch, int i)
+		{
+			ch[i].Band = (byte)get_Band(frq);
+		}
+
+		/// <summary>
+		/// The step of a channel in MHz.
+		/// </summary>
+		private decimal get_Step(int step)
+		{
+			return decimal.Parse(cData.tbl_Step[step], System.Globalization.CultureInfo.InvariantCulture) / 1000;
+		}
+
+		/// <summary>
+		/// True when the frequency lies in the band table and is a whole multiple of the channel's
+		/// step.
+		/// </summary>
+		public bool chk_frq_step(decimal frq, MemoryChannel ch)
+		{
+			return get_Band(frq) >= 0 && frq % get_Step(ch.StepFreq) == 0;
+		}
+
+		/// <summary>
+		/// 基準周波数: the grid a step belongs to: 0 for the multiples of 5 kHz, 1 for those of
+		/// 6.25 kHz, 2 for 9 kHz.
+		/// </summary>
+		public byte chk_RefFreq(int step)
+		{
+			decimal kHz = get_Step(step) * 1000;
+			if (kHz % 5 == 0)
+			{
+				return 0;
+			}
+			return (byte)((kHz % 6.25M == 0) ? 1 : 2);
+		}
+
+		/// <summary>
+		/// True for a memory-channel entry of the bank whose band VFO B covers (slots 5-10).
+		/// </summary>
+		public bool chk_Bband(int bank, int slot)
+		{
+			MemoryBank bk = memWork.memData.memBankCh[bank];
+			int band = memWork.memData.memDir[bk.Num[slot]].Band;
+			return bk.Type[slot] == 0 && band >= 5 && band <= 10;
+		}
+
+		/// <summary>
+		/// True for an AM/FM broadcast entry (type 6) or a memory channel in the AM or FM band.
+		/// </summary>
+		public bool chk_Rband(int bank, int slot)
+		{
+			MemoryBank bk = memWork.memData.memBankCh[bank];
+			if (bk.Type[slot] == 6)
+			{
+				return true;
+			}
+			int band = memWork.memData.memDir[bk.Num[slot]].Band;
+			return bk.Type[slot] == 0 && (band == 0 || band == 3);
+		}
+
+		/// <summary>
+		/// VFO MODE becomes ALL (0) when a VFO A or B frequency lies outside its slot's band.
+		/// </summary>
+		public void chg_VfoMode()
+		{
+			for (int i = 0; i < 12; i++)
+			{
+				if ((i != 4 && !in_Band(memWork.memData.abandVFO[i].SRFreq, i)) ||
+					(i >= 5 && i <= 10 && !in_Band(memWork.memData.bbandVFO[i].SRFreq, i)))
+				{
+					memWork.setData.setModeVFO = 0;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Ends the edit of every grid, so MemSet reads what was typed last.
+		/// </summary>
+		public void dgv_EditEnd()
+		{
+			foreach (DataGridView dgv in dgvList)
+			{
+				dgv.EndEdit();
+			}
+		}
+
+		/// <summary>
+		/// Starts a VFO or home row on band slot: the middle of the band on a 5 kHz step, simplex.
+		/// </summary>
+		private void set_VfoRow(DataGridView dgv, int row, int slot)
+		{
+			decimal frq = Math.Round((bandLimit[slot, 0] + bandLimit[slot, 1]) / 2 / 0.005M) * 0.005M;
+			dgv[2, row].Value = frq;
+			dgv[3, row].Value = frq;
+			dgv[4, row].Value = 0M;
+			dgv[15, row].Value = cData.tbl_Step[0];
+		}
+
+		/// <summary>
+		/// An edit marks the data unsaved. An RX frequency entered fills an empty TX frequency (= RX)
+		/// and offset (0), which MemSet reads for every used row.
+		/// </summary>
+		private void dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+		{
+			if (CellLockFlag == 1 || e.RowIndex < 0)
+			{
+				return;
+			}
+			chk_SavedFlag = 1;
+			DataGridView dgv = (DataGridView)sender;
+			object rx = dgv[2, e.RowIndex].Value;
+			if (e.ColumnIndex == 2 && rx != null && rx.ToString() != "")
+			{
+				if (dgv[3, e.RowIndex].Value == null || dgv[3, e.RowIndex].Value.ToString() == "")
+				{
+					dgv[3, e.RowIndex].Value = rx;
+				}
+				if (dgv[4, e.RowIndex].Value == null || dgv[4, e.RowIndex].Value.ToString() == "")
+				{
+					dgv[4, e.RowIndex].Value = 0M;
+				}
+			}
+		}
+
 		#endregion
 	}
 }

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
 namespace valmetra
@@ -18,8 +20,15 @@ namespace valmetra
 		/// </summary>
 		public MemoryDataBase mainData;
 
+		/// <summary>
+		/// The data window New opened last.
+		/// </summary>
+		private DataForm dataForm;
+
 		private MenuStrip mns_Main = new MenuStrip();
 		private ToolStripMenuItem mni_File = new ToolStripMenuItem();
+		private ToolStripMenuItem mni_New = new ToolStripMenuItem();
+		private ToolStripMenuItem mni_Save = new ToolStripMenuItem();
 		private ToolStripMenuItem mni_Settings = new ToolStripMenuItem();
 		private ToolStripMenuItem mni_Exit = new ToolStripMenuItem();
 
@@ -31,12 +40,20 @@ namespace valmetra
 			bool jp = (cpuType == (int)ConstData.cpu_Type.cpu_jp);
 			mni_File.Name = "mni_File";
 			mni_File.Text = jp ? "ファイル" : "File";
+			mni_New.Name = "mni_New";
+			mni_New.Text = jp ? "新規作成" : "New";
+			mni_New.Click += new EventHandler(mni_New_Click);
+			mni_Save.Name = "mni_Save";
+			mni_Save.Text = jp ? "保存" : "Save";
+			mni_Save.Click += new EventHandler(mni_Save_Click);
 			mni_Settings.Name = "mni_Settings";
 			mni_Settings.Text = jp ? "設定" : "Settings";
 			mni_Settings.Click += new EventHandler(mni_Settings_Click);
 			mni_Exit.Name = "mni_Exit";
 			mni_Exit.Text = jp ? "終了" : "Exit";
 			mni_Exit.Click += new EventHandler(mni_Exit_Click);
+			mni_File.DropDownItems.Add(mni_New);
+			mni_File.DropDownItems.Add(mni_Save);
 			mni_File.DropDownItems.Add(mni_Settings);
 			mni_File.DropDownItems.Add(mni_Exit);
 			mns_Main.Items.Add(mni_File);
@@ -46,6 +63,59 @@ namespace valmetra
 			Controls.Add(mns_Main);
 			ClientSize = new System.Drawing.Size(1024, 768);
 			Text = "valmetra";
+		}
+
+		/// <summary>
+		/// Opens a data window on new data, as a child of this window.
+		/// </summary>
+		private void mni_New_Click(object sender, EventArgs e)
+		{
+			dataForm = new DataForm(ref mainData, this);
+			dataForm.MdiParent = this;
+			dataForm.Show();
+		}
+
+		private void mni_Save_Click(object sender, EventArgs e)
+		{
+			FileNameSave();
+		}
+
+		/// <summary>
+		/// Asks for a file name and saves the data there.
+		/// </summary>
+		public void FileNameSave()
+		{
+			using (SaveFileDialog dlg = new SaveFileDialog())
+			{
+				dlg.Filter = "valmetra (*.dat)|*.dat";
+				if (dlg.ShowDialog(this) == DialogResult.OK)
+				{
+					FileSave(dlg.FileName);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Converts the open data window into the data (MemSet) and, when that succeeds, writes the
+		/// data to fileName; the window then counts as saved. A failed MemSet has shown its message and
+		/// writes nothing.
+		/// </summary>
+		public bool FileSave(string fileName)
+		{
+			bool open = (dataForm != null && !dataForm.IsDisposed);
+			if (open && !dataForm.MemSet(ref mainData))
+			{
+				return false;
+			}
+			using (FileStream fs = new FileStream(fileName, FileMode.Create))
+			{
+				new BinaryFormatter().Serialize(fs, mainData);
+			}
+			if (open)
+			{
+				dataForm.chk_SavedFlag = 0;
+			}
+			return true;
 		}
 
 		/// <summary>
