@@ -35,8 +35,8 @@ namespace valmetra
 				}
 			}
 
-			// The bank slots written by the loop above belong to the memWork held before this
-			// assignment.
+			// The constructor already points memWork at this data, so the bank slots emptied above
+			// are mainData's.
 			memWork = mainData;
 
 			//標準ch

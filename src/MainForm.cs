@@ -27,10 +27,6 @@ namespace valmetra
 
 		private MenuStrip mns_Main = new MenuStrip();
 		private ToolStripMenuItem mni_File = new ToolStripMenuItem();
-		private ToolStripMenuItem mni_New = new ToolStripMenuItem();
-		private ToolStripMenuItem mni_Save = new ToolStripMenuItem();
-		private ToolStripMenuItem mni_Settings = new ToolStripMenuItem();
-		private ToolStripMenuItem mni_Exit = new ToolStripMenuItem();
 
 		public MainForm(int cType)
 		{
@@ -40,22 +36,10 @@ namespace valmetra
 			bool jp = (cpuType == (int)ConstData.cpu_Type.cpu_jp);
 			mni_File.Name = "mni_File";
 			mni_File.Text = jp ? "ファイル" : "File";
-			mni_New.Name = "mni_New";
-			mni_New.Text = jp ? "新規作成" : "New";
-			mni_New.Click += new EventHandler(mni_New_Click);
-			mni_Save.Name = "mni_Save";
-			mni_Save.Text = jp ? "保存" : "Save";
-			mni_Save.Click += new EventHandler(mni_Save_Click);
-			mni_Settings.Name = "mni_Settings";
-			mni_Settings.Text = jp ? "設定" : "Settings";
-			mni_Settings.Click += new EventHandler(mni_Settings_Click);
-			mni_Exit.Name = "mni_Exit";
-			mni_Exit.Text = jp ? "終了" : "Exit";
-			mni_Exit.Click += new EventHandler(mni_Exit_Click);
-			mni_File.DropDownItems.Add(mni_New);
-			mni_File.DropDownItems.Add(mni_Save);
-			mni_File.DropDownItems.Add(mni_Settings);
-			mni_File.DropDownItems.Add(mni_Exit);
+			add_MenuItem("mni_New", jp ? "新規作成" : "New", mni_New_Click);
+			add_MenuItem("mni_Save", jp ? "保存" : "Save", mni_Save_Click);
+			add_MenuItem("mni_Settings", jp ? "設定" : "Settings", mni_Settings_Click);
+			add_MenuItem("mni_Exit", jp ? "終了" : "Exit", mni_Exit_Click);
 			mns_Main.Items.Add(mni_File);
 
 			IsMdiContainer = true;
@@ -63,6 +47,13 @@ namespace valmetra
 			Controls.Add(mns_Main);
 			ClientSize = new System.Drawing.Size(1024, 768);
 			Text = "valmetra";
+		}
+
+		private void add_MenuItem(string name, string text, EventHandler click)
+		{
+			ToolStripMenuItem item = new ToolStripMenuItem(text, null, click);
+			item.Name = name;
+			mni_File.DropDownItems.Add(item);
 		}
 
 		/// <summary>

@@ -1528,65 +1528,37 @@ namespace valmetra
             memWork.setData.setModeWriteMode = (byte)cmb_Memory_WriteMode.SelectedIndex;
         }
 
-        // Pop-up forms take the character codes 0, 10 and 11, shown as indexes 0, 1 and 2.
+        /// <summary>
+        /// Pop-up forms take the character codes 0, 10 and 11, shown as indexes 0, 1 and 2.
+        /// </summary>
+        private byte cnv_PopupCode(ComboBox cmb)
+        {
+            return (byte)((cmb.SelectedIndex == 0) ? 0 : cmb.SelectedIndex + 9);
+        }
+
         private void cmb_AprsPopup_AckRej_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmb_AprsPopup_AckRej.SelectedIndex == 0)
-            {
-                memWork.setData.aprsPopUpMessageAckRej = 0x00;
-            }
-            else
-            {
-                memWork.setData.aprsPopUpMessageAckRej = (byte)(cmb_AprsPopup_AckRej.SelectedIndex + 9);
-            }
+            memWork.setData.aprsPopUpMessageAckRej = cnv_PopupCode(cmb_AprsPopup_AckRej);
         }
 
         private void cmb_AprsPopup_DupBcn_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmb_AprsPopup_DupBcn.SelectedIndex == 0)
-            {
-                memWork.setData.aprsPopUpBeaconDup = 0x00;
-            }
-            else
-            {
-                memWork.setData.aprsPopUpBeaconDup = (byte)(cmb_AprsPopup_DupBcn.SelectedIndex + 9);
-            }
+            memWork.setData.aprsPopUpBeaconDup = cnv_PopupCode(cmb_AprsPopup_DupBcn);
         }
 
         private void cmb_AprsPopup_DupMsg_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmb_AprsPopup_DupMsg.SelectedIndex == 0)
-            {
-                memWork.setData.aprsPopUpMessageDup = 0x00;
-            }
-            else
-            {
-                memWork.setData.aprsPopUpMessageDup = (byte)(cmb_AprsPopup_DupMsg.SelectedIndex + 9);
-            }
+            memWork.setData.aprsPopUpMessageDup = cnv_PopupCode(cmb_AprsPopup_DupMsg);
         }
 
         private void cmb_AprsPopup_MyMsg_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmb_AprsPopup_MyMsg.SelectedIndex == 0)
-            {
-                memWork.setData.aprsPopUpMyMessage = 0x00;
-            }
-            else
-            {
-                memWork.setData.aprsPopUpMyMessage = (byte)(cmb_AprsPopup_MyMsg.SelectedIndex + 9);
-            }
+            memWork.setData.aprsPopUpMyMessage = cnv_PopupCode(cmb_AprsPopup_MyMsg);
         }
 
         private void cmb_AprsPopup_OtherMsg_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmb_AprsPopup_OtherMsg.SelectedIndex == 0)
-            {
-                memWork.setData.aprsPopUpMessageOther = 0x00;
-            }
-            else
-            {
-                memWork.setData.aprsPopUpMessageOther = (byte)(cmb_AprsPopup_OtherMsg.SelectedIndex + 9);
-            }
+            memWork.setData.aprsPopUpMessageOther = cnv_PopupCode(cmb_AprsPopup_OtherMsg);
         }
 
         // Radio buttons store their number when checked: G1-G5 0-4, B1-B3 5-7.
