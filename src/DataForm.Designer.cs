@@ -127,6 +127,8 @@ namespace valmetra
 			}
 
 			this.Controls.Add(this.tabc_DataForm);
+			// Made here, as Mono otherwise makes it at the first combo box edit and ends that edit.
+			this.BindingContext = new BindingContext();
 			this.ClientSize = new System.Drawing.Size(1000, 600);
 			this.Name = "DataForm";
 			this.Text = (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp) ? "データ入力" : "Memory Data";
@@ -171,8 +173,9 @@ namespace valmetra
 		}
 
 		/// <summary>
-		/// The 48 columns in the order MemSet reads them. Check boxes hold "1" and "0"; a column with a
-		/// ConstData table offers that table.
+		/// The 48 columns in the order MemSet reads them. Priority, display, ATT, half dev, clock shift
+		/// and the banks offer "0" and "1", the text MemSet reads (a check box cell holds a bool on
+		/// Mono); a column with a ConstData table offers that table.
 		/// </summary>
 		private void add_Columns(DataGridView dgv)
 		{
@@ -184,18 +187,11 @@ namespace valmetra
 			for (int i = 0; i < 48; i++)
 			{
 				DataGridViewColumn col;
-				if (i == 1 || i == 16 || i == 17 || (i >= 21 && i <= 46))
-				{
-					DataGridViewCheckBoxColumn chk = new DataGridViewCheckBoxColumn();
-					chk.TrueValue = "1";
-					chk.FalseValue = "0";
-					chk.IndeterminateValue = "0";
-					col = chk;
-				}
-				else if (i < 23 && table[i] != null)
+				string[] items = (i == 1 || i == 16 || i == 17 || (i >= 21 && i <= 46)) ? new string[] { "0", "1" } : (i < 23) ? table[i] : null;
+				if (items != null)
 				{
 					DataGridViewComboBoxColumn cmb = new DataGridViewComboBoxColumn();
-					cmb.Items.AddRange(table[i]);
+					cmb.Items.AddRange(items);
 					col = cmb;
 				}
 				else

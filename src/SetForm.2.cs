@@ -1071,19 +1071,19 @@ namespace valmetra
                 {
                     if (memWork.setData.setModeBankLink[Index] == 1)			                                // MEMORY.RECEIVE（LINK設定）
                     {
-                        // The checkbox cell is given the strings "1" and "0", not booleans.
-                        dgv_MemoryBank.Rows[Index].Cells[1].Value = "1";
+                        // A bool, which the check box cell draws on .NET and on Mono alike.
+                        dgv_MemoryBank.Rows[Index].Cells[1].Value = true;
                     }
                     else
                     {
-                        dgv_MemoryBank.Rows[Index].Cells[1].Value = "0";
+                        dgv_MemoryBank.Rows[Index].Cells[1].Value = false;
                     }
                 }
                 else
                 {
                     // For a receive bank the link is forced to unchecked and the cell is made
                     // read-only, so it cannot be linked from this screen.
-                    dgv_MemoryBank.Rows[Index].Cells[1].Value = "0";
+                    dgv_MemoryBank.Rows[Index].Cells[1].Value = false;
                     DataGridViewCell cell = dgv_MemoryBank[1, Index];
                     // The cast relies on column 1 of dgv_MemoryBank being a checkbox column.
                     DataGridViewCheckBoxCell chec = (DataGridViewCheckBoxCell)cell as DataGridViewCheckBoxCell;

@@ -1005,7 +1005,7 @@ namespace valmetra
         {
             for (int i = 0; i < 24; i++)
             {
-                if (memWork.memData.memBankCh[i].Type[0] < 12 && "1".Equals(dgv_MemoryBank.Rows[i].Cells[1].Value))
+                if (memWork.memData.memBankCh[i].Type[0] < 12 && is_BankLinkChecked(dgv_MemoryBank.Rows[i].Cells[1].Value))
                 {
                     memWork.setData.setModeBankLink[i] = 1;
                 }
@@ -1172,15 +1172,25 @@ namespace valmetra
         }
 
         /// <summary>
-        /// A click on a bank's link check box commits it at once and stores the link.
+        /// A click on a bank's link check box commits it at once and stores the link. Mono toggles
+        /// the box after this event and commits it when the cell is left; chk_BankLink then stores
+        /// it when the window closes.
         /// </summary>
         private void dgv_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (e.ColumnIndex == 1 && e.RowIndex >= 0)
             {
                 dgv_MemoryBank.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                memWork.setData.setModeBankLink[e.RowIndex] = (byte)("1".Equals(dgv_MemoryBank[1, e.RowIndex].Value) ? 1 : 0);
+                memWork.setData.setModeBankLink[e.RowIndex] = (byte)(is_BankLinkChecked(dgv_MemoryBank[1, e.RowIndex].Value) ? 1 : 0);
             }
+        }
+
+        /// <summary>
+        /// A ticked link box holds the column's TrueValue "1" on .NET and the bool true on Mono.
+        /// </summary>
+        private static bool is_BankLinkChecked(object value)
+        {
+            return "1".Equals(value) || true.Equals(value);
         }
 
         /// <summary>

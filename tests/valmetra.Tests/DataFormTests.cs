@@ -29,6 +29,18 @@ namespace valmetra.Tests
 			}
 		}
 
+		/// <summary>
+		/// Picks an item in a combo box cell as a user does: the grid begins the edit, the item is
+		/// chosen in its editing control and the edit ends.
+		/// </summary>
+		static void Choose(DataGridView dgv, int col, int row, string item)
+		{
+			dgv.CurrentCell = dgv[col, row];
+			dgv.BeginEdit(true);
+			((ComboBox)dgv.EditingControl).SelectedItem = item;
+			dgv.EndEdit();
+		}
+
 		static bool MemSet(MainForm main, DataForm form, out int boxes)
 		{
 			bool ok = false;
@@ -77,6 +89,50 @@ namespace valmetra.Tests
 				Assert.Equal(new[] { 0, 0, 0 }, new[] { m.RbandSingle.MemoryBunkNum, m.RbandSingle.MemoryBunkOffset, (int)m.RbandSingle.MemoryBunkType });
 				SetMode s = main.mainData.setData;
 				Assert.Equal(new[] { 65535, 0, 65535 }, new[] { s.setModeBankChNumOffset2[0], s.setModeBankChNumOffset2[1], s.setModeBankChNumOffset[2] });
+			}
+		}
+
+		[Fact]
+		public void OnOffChoicesReachTheMemoryImageAndCanBeUndone()
+		{
+			using (var main = new MainForm(0))
+			{
+				DataForm form = New(main);
+				DataGridView normal = Dgv(form, "dgv_Normal");
+				DataGridView pms = Dgv(form, "dgv_Pms");
+				Row(normal, 0, 2, "145.5");
+				Row(normal, 1, 2, "433");
+				Choose(normal, 1, 1, "1");
+				Choose(normal, 17, 0, "1");
+				Choose(normal, 16, 1, "0");
+				foreach (int col in new[] { 23, 24 })
+				{
+					Choose(normal, col, 0, "1");
+					Choose(normal, col, 1, "1");
+				}
+				Ui.Find<TabControl>(form, "tabc_DataForm").SelectedIndex = 2;
+				Row(pms, 0, 2, "145.0");
+				Choose(pms, 23, 0, "1");
+				Choose(pms, 24, 0, "1");
+
+				Assert.True(MemSet(main, form, out int boxes));
+				MemoryData m = main.mainData.memData;
+				foreach (int bank in new[] { 0, 1 })
+				{
+					Assert.Equal(new[] { 0, 0, 0, 31 }, m.memBankCh[bank].Type.Take(4));
+					Assert.Equal(new[] { 0, 1, 1000, 2047 }, m.memBankCh[bank].Num.Take(4));
+				}
+				Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { m.AbandSingle.MemoryBunkNum, m.AbandSingle.MemoryBunkOffset, m.BbandSingle.MemoryBunkNum, m.BbandSingle.MemoryBunkOffset });
+				Assert.Equal(1, main.mainData.setData.bandCommonPriorityCH);
+				Assert.Equal(new byte[] { 0, 1, 1 }, new[] { m.memDir[0].White, m.memDir[1].White, m.memChNorm[0].Att });
+
+				Choose(pms, 24, 0, "0");
+				Ui.Find<TabControl>(form, "tabc_DataForm").SelectedIndex = 0;
+				Choose(normal, 24, 0, "0");
+				Choose(normal, 24, 1, "0");
+				Assert.True(MemSet(main, form, out boxes));
+				Assert.Equal(31, m.memBankCh[1].Type[0]);
+				Assert.Equal(new[] { 0, 0, 0 }, m.memBankCh[0].Type.Take(3));
 			}
 		}
 

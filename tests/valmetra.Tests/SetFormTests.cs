@@ -175,20 +175,16 @@ namespace valmetra.Tests
 		}
 
 		[Fact]
-		public void TypedPositionsAreRegisteredAndBankLinksStored()
+		public void TypedPositionsAreRegistered()
 		{
 			using (var main = new MainForm(0))
 			{
 				main.Show();
-				main.mainData.memData.memBankCh[0].Type[0] = 0;
 				Settings(main, f =>
 				{
 					Txt(f, "txt_MyPosition_FixedLanDD").Text = "35";
 					Cmb(f, "cmb_MyPosition_P3Lon").SelectedIndex = 1;
 					Txt(f, "txt_MyPosition_P3LonMM2").Text = "1234";
-					Assert.True(Dgv(f, "dgv_MemoryBank")[1, 1].ReadOnly);
-					Dgv(f, "dgv_MemoryBank")[1, 0].Value = "1";
-					Dgv(f, "dgv_MemoryBank")[1, 1].Value = "1";
 				});
 				MemoryDataBase d = main.mainData;
 				Assert.Equal(35, d.setData.aprsMyPositionLatDD);
@@ -196,15 +192,52 @@ namespace valmetra.Tests
 				Assert.False(d.isRegister_GpsPositionData(3, false));
 				Assert.Equal('W', d.setData.gpsPosiLotEW[2]);
 				Assert.Equal(1234, d.setData.gpsPosiLotSSSS[2]);
-				Assert.Equal(new byte[] { 1, 0 }, new[] { d.setData.setModeBankLink[0], d.setData.setModeBankLink[1] });
 
 				Settings(main, f =>
 				{
 					Assert.Equal("1234", Txt(f, "txt_MyPosition_P3LonMM2").Text);
 					Assert.Equal(1, Cmb(f, "cmb_MyPosition_P3Lon").SelectedIndex);
 					Assert.Equal("", Txt(f, "txt_MyPosition_P4LonMM2").Text);
-					Assert.Equal("1", Dgv(f, "dgv_MemoryBank")[1, 0].Value);
 				});
+			}
+		}
+
+		/// <summary>
+		/// Toggles a check box cell as a click does: the grid begins the edit and the box flips; the
+		/// grid commits it when the cell is left or the edit ends.
+		/// </summary>
+		static void Click(DataGridView dgv, int col, int row)
+		{
+			dgv.CurrentCell = dgv[col, row];
+			dgv.BeginEdit(false);
+			var cell = (IDataGridViewEditingCell)dgv.CurrentCell;
+			cell.EditingCellFormattedValue = !(bool)cell.EditingCellFormattedValue;
+			cell.EditingCellValueChanged = true;
+			dgv.NotifyCurrentCellDirty(true);
+		}
+
+		[Fact]
+		public void ABankLinkClickIsStoredShowsAgainAndUnticks()
+		{
+			using (var main = new MainForm(0))
+			{
+				main.Show();
+				main.mainData.memData.memBankCh[0].Type[0] = 0;
+				Settings(main, f =>
+				{
+					Ui.Find<TabControl>(f, "tbc_Setting").SelectedTab = Ui.Find<TabPage>(f, "tab_Memory");
+					Assert.True(Dgv(f, "dgv_MemoryBank")[1, 1].ReadOnly);
+					Click(Dgv(f, "dgv_MemoryBank"), 1, 0);
+				});
+				Assert.Equal(new byte[] { 1, 0 }, new[] { main.mainData.setData.setModeBankLink[0], main.mainData.setData.setModeBankLink[1] });
+
+				Settings(main, f =>
+				{
+					Ui.Find<TabControl>(f, "tbc_Setting").SelectedTab = Ui.Find<TabPage>(f, "tab_Memory");
+					Assert.Equal(true, Dgv(f, "dgv_MemoryBank")[1, 0].FormattedValue);
+					Click(Dgv(f, "dgv_MemoryBank"), 1, 0);
+				});
+				Assert.Equal(0, main.mainData.setData.setModeBankLink[0]);
 			}
 		}
 
