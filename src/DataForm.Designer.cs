@@ -184,10 +184,11 @@ namespace valmetra
 			string[][] table = { null, null, null, null, null, cData.tbl_ShiftDir, cData.tbl_Mode, null, cData.tbl_SqlType, cData.tbl_ToneFrq, cData.tbl_DcsCode,
 				(mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp) ? cData.tbl_DcsDim : cData.tbl_DcsDim_eng,
 				cData.tbl_PrTone, cData.tbl_TxOutput, cData.tbl_Skip, cData.tbl_Step, null, null, cData.tbl_Smeter, cData.tbl_Bell, cData.tbl_Vibrator, null, null };
+			string[] onOff = { "0", "1" };
 			for (int i = 0; i < 48; i++)
 			{
 				DataGridViewColumn col;
-				string[] items = (i == 1 || i == 16 || i == 17 || (i >= 21 && i <= 46)) ? new string[] { "0", "1" } : (i < 23) ? table[i] : null;
+				string[] items = (i == 1 || i == 16 || i == 17 || (i >= 21 && i <= 46)) ? onOff : (i < 23) ? table[i] : null;
 				if (items != null)
 				{
 					DataGridViewComboBoxColumn cmb = new DataGridViewComboBoxColumn();

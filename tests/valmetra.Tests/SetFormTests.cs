@@ -227,6 +227,7 @@ namespace valmetra.Tests
 				{
 					Ui.Find<TabControl>(f, "tbc_Setting").SelectedTab = Ui.Find<TabPage>(f, "tab_Memory");
 					Assert.True(Dgv(f, "dgv_MemoryBank")[1, 1].ReadOnly);
+					Dgv(f, "dgv_MemoryBank")[1, 1].Value = true;
 					Click(Dgv(f, "dgv_MemoryBank"), 1, 0);
 				});
 				Assert.Equal(new byte[] { 1, 0 }, new[] { main.mainData.setData.setModeBankLink[0], main.mainData.setData.setModeBankLink[1] });
