@@ -30,13 +30,12 @@ namespace valmetra
 				{
 					// Type 31 with number 2047 marks a bank slot as empty. The band display pass
 					// below treats any type of 12 or more as empty.
-					memWork.memData.memBankCh[j].Type[i] = 31;
-					memWork.memData.memBankCh[j].Num[i] = 2047;
+					mainData.memData.memBankCh[j].Type[i] = 31;
+					mainData.memData.memBankCh[j].Num[i] = 2047;
 				}
 			}
 
-			// The constructor already points memWork at this data, so the bank slots emptied above
-			// are mainData's.
+			// The bank slots emptied above are mainData's, which the passes below fill.
 			memWork = mainData;
 
 			//標準ch

@@ -326,7 +326,7 @@ namespace valmetra
             lbl_Config_VfoMode.Location = new System.Drawing.Point(298, 228);
             lbl_Config_VfoMode.Name = "lbl_Config_VfoMode";
             lbl_Config_VfoMode.Size = new System.Drawing.Size(64, 12);
-            lbl_Config_VfoMode.TabIndex = SmtBeacon_LowSpeed_Max;
+            lbl_Config_VfoMode.TabIndex = 30;
             lbl_Config_VfoMode.Text = "VFO MODE";
             //
             // cmb_Config_VfoMode;

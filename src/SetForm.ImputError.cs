@@ -197,8 +197,7 @@ namespace valmetra
             // error_InputCommon together with the previously stored hour.
             if (txt_Config_OnTimerH.Text != null && txt_Config_OnTimerH.Text != "")
             {
-                int p = int.Parse(txt_Config_OnTimerH.Text);
-                if (p >= 0 && p <= 23)
+                if (int.TryParse(txt_Config_OnTimerH.Text, out int p) && p >= 0 && p <= 23)
                 {
                     memWork.setData.setModeOnTimerHour = int.Parse(txt_Config_OnTimerH.Text);
                 }
@@ -222,8 +221,7 @@ namespace valmetra
             // Same rule as the hour box, with a range of 0 to 59 minutes.
             if (txt_Config_OnTimerM.Text != null && txt_Config_OnTimerM.Text != "")
             {
-                int p = int.Parse(txt_Config_OnTimerM.Text);
-                if (p >= 0 && p <= 59)
+                if (int.TryParse(txt_Config_OnTimerM.Text, out int p) && p >= 0 && p <= 59)
                 {
                     memWork.setData.setModeOnTimerMin = int.Parse(txt_Config_OnTimerM.Text);
                 }
@@ -253,8 +251,7 @@ namespace valmetra
             // otherwise the previous value is passed to error_InputCommon.
             if (txt_Config_OffTimerH.Text != null && txt_Config_OffTimerH.Text != "")
             {
-                int p = int.Parse(txt_Config_OffTimerH.Text);
-                if (p >= 0 && p <= 23)
+                if (int.TryParse(txt_Config_OffTimerH.Text, out int p) && p >= 0 && p <= 23)
                 {
                     memWork.setData.setModeOffTimerHour = int.Parse(txt_Config_OffTimerH.Text);
                 }
@@ -278,8 +275,7 @@ namespace valmetra
             // Off timer minutes accept 0 to 59, and empty stores 0.
             if (txt_Config_OffTimerM.Text != null && txt_Config_OffTimerM.Text != "")
             {
-                int p = int.Parse(txt_Config_OffTimerM.Text);
-                if (p >= 0 && p <= 59)
+                if (int.TryParse(txt_Config_OffTimerM.Text, out int p) && p >= 0 && p <= 59)
                 {
                     memWork.setData.setModeOffTimerMin = int.Parse(txt_Config_OffTimerM.Text);
                 }
@@ -740,11 +736,11 @@ namespace valmetra
                 //何も選択されていないときはとりあえずはじく
                 return;
             }
-            if (curCol > 1 && dgv_Group.Rows[curRow].Cells[curCol].Value != null) 
+            if (curCol >= 1 && dgv_Group.Rows[curRow].Cells[curCol].Value != null) 
             {
                 if (curCol == 1)
                 {
-                    memWork.setData.wiresXCategoryName[curRow + 1] = dgv_Group.Rows[curRow].Cells[curCol].Value.ToString();
+                    memWork.setData.gmGroupName[curRow + 1] = dgv_Group.Rows[curRow].Cells[curCol].Value.ToString();
                 }
                 else
                 {
@@ -765,7 +761,7 @@ namespace valmetra
                 //何も選択されていないときはとりあえずはじく
                 return;
             }
-            if (curCol > 1 && dgv_messageSave.Rows[curRow].Cells[curCol].Value != null)
+            if (curCol >= 1 && dgv_messageSave.Rows[curRow].Cells[curCol].Value != null)
             {
                 memWork.setData.gmMessageSave[curRow] = dgv_messageSave.Rows[curRow].Cells[curCol].Value.ToString();
             }
@@ -1026,11 +1022,11 @@ namespace valmetra
         }
 
         /// <summary>
-        /// A number box's value; an empty box is 0.
+        /// A number box's value; an empty box, or one that holds no number, is 0.
         /// </summary>
         private int txt_ToInt(TextBox txt)
         {
-            return (txt.Text == "") ? 0 : int.Parse(txt.Text);
+            return int.TryParse(txt.Text, out int value) ? value : 0;
         }
 
         /// <summary>

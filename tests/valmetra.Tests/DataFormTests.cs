@@ -133,6 +133,12 @@ namespace valmetra.Tests
 				Assert.True(MemSet(main, form, out boxes));
 				Assert.Equal(31, m.memBankCh[1].Type[0]);
 				Assert.Equal(new[] { 0, 0, 0 }, m.memBankCh[0].Type.Take(3));
+
+				// Bank entries that other data held before are emptied in that data.
+				MemoryDataBase other = new MemoryDataBase(0);
+				other.memData.memBankCh[5].Type[0] = 0;
+				Assert.True(form.MemSet(ref other));
+				Assert.Equal(31, other.memData.memBankCh[5].Type[0]);
 			}
 		}
 

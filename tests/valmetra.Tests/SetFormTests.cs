@@ -38,6 +38,14 @@ namespace valmetra.Tests
 					Dgv(f, "dgv_Group").Rows[0].Cells[1].Value = "TEAM";
 					Dgv(f, "dgv_Group").Rows[0].Cells[3].Value = "M2";
 					Dgv(f, "dgv_messageSave").Rows[9].Cells[1].Value = "HELLO";
+					// Leaving a group name or message cell stores it at once.
+					foreach (string name in new[] { "dgv_Group", "dgv_messageSave" })
+					{
+						Dgv(f, name).CurrentCell = Dgv(f, name)[1, 2];
+						Dgv(f, name)[1, 2].Value = "LEFT";
+						Dgv(f, name).CurrentCell = Dgv(f, name)[0, 3];
+					}
+					Assert.Equal(new[] { "LEFT", "LEFT", "" }, new[] { main.mainData.setData.gmGroupName[3], main.mainData.setData.gmMessageSave[2], main.mainData.setData.wiresXCategoryName[3] });
 					Dgv(f, "dgv_MemoryBank").Rows[2].Cells[0].Value = "ﾊﾞﾝｸ3";
 				}));
 
@@ -86,6 +94,12 @@ namespace valmetra.Tests
 					Assert.Equal("7", Txt(f, "txt_Config_OnTimerH").Text);
 					Txt(f, "txt_Config_OffTimerM").Text = "59";
 					Txt(f, "txt_Config_OnTimerM").Text = "60";
+					// Pasted text that is no number is refused too.
+					foreach (string name in new[] { "txt_Config_OnTimerH", "txt_Config_OnTimerM", "txt_Config_OffTimerH", "txt_Config_OffTimerM" })
+					{
+						Txt(f, name).Text = "1x";
+					}
+					Assert.Equal("59", Txt(f, "txt_Config_OffTimerM").Text);
 					Txt(f, "txt_AprsCommon_Callsign").Text = "JA1ABCDE";
 					Assert.Equal("JA1ABC", Txt(f, "txt_AprsCommon_Callsign").Text);
 					Txt(f, "txt_AprsCommon_Callsign").Text = "JA1ABC-16";
@@ -97,7 +111,7 @@ namespace valmetra.Tests
 					Txt(f, "txt_Display_OpeningMessage").Text = "ABCDEFGHIJKLMNOPQ";
 					Assert.Equal("ABCDEFGHIJKLMNOP", Txt(f, "txt_Display_OpeningMessage").Text);
 				});
-				Assert.Equal(7, boxes);
+				Assert.Equal(11, boxes);
 				SetMode s = main.mainData.setData;
 				Assert.Equal(7, s.setModeOnTimerHour);
 				Assert.Equal(0, s.setModeOnTimerMin);
@@ -183,6 +197,7 @@ namespace valmetra.Tests
 				Settings(main, f =>
 				{
 					Txt(f, "txt_MyPosition_FixedLanDD").Text = "35";
+					Txt(f, "txt_MyPosition_FixedLonDD").Text = "x";
 					Cmb(f, "cmb_MyPosition_P3Lon").SelectedIndex = 1;
 					Txt(f, "txt_MyPosition_P3LonMM2").Text = "1234";
 				});
