@@ -137,7 +137,9 @@ namespace valmetra.Tests
 				// Bank entries that other data held before are emptied in that data.
 				MemoryDataBase other = new MemoryDataBase(0);
 				other.memData.memBankCh[5].Type[0] = 0;
-				Assert.True(form.MemSet(ref other));
+				bool ok = false;
+				Assert.Equal(0, Ui.Boxes(() => ok = form.MemSet(ref other)));
+				Assert.True(ok);
 				Assert.Equal(31, other.memData.memBankCh[5].Type[0]);
 			}
 		}
