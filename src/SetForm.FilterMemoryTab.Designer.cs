@@ -22,7 +22,7 @@ namespace valmetra
             nud_SmartBeaconing3_TurnTime.ReadOnly = true;
             nud_SmartBeaconing3_TurnTime.Size = new Size(44, 19);
             nud_SmartBeaconing3_TurnTime.TabIndex = 182;
-            nud_SmartBeaconing3_TurnTime.Value = new decimal(new int[] { SmtBeacon_LowSpeed_Max, 0, 0, 0 });
+            nud_SmartBeaconing3_TurnTime.Value = new decimal(new int[] { 30, 0, 0, 0 });
             nud_SmartBeaconing3_TurnTime.ValueChanged += new EventHandler(nud_SmartBeaconing3_TurnTime_ValueChanged);
 
             nud_SmartBeaconing3_TurnSlope.BackColor = SystemColors.Window;
@@ -38,7 +38,7 @@ namespace valmetra
 
             nud_SmartBeaconing3_TurnAngle.BackColor = SystemColors.Window;
             nud_SmartBeaconing3_TurnAngle.Location = new Point(140, 84);
-            nud_SmartBeaconing3_TurnAngle.Maximum = new decimal(new int[] { SmtBeacon_HighSpeed_Max, 0, 0, 0 });
+            nud_SmartBeaconing3_TurnAngle.Maximum = new decimal(new int[] { 90, 0, 0, 0 });
             nud_SmartBeaconing3_TurnAngle.Minimum = new decimal(new int[] { 5, 0, 0, 0 });
             nud_SmartBeaconing3_TurnAngle.Name = "nud_SmartBeaconing3_TurnAngle";
             nud_SmartBeaconing3_TurnAngle.ReadOnly = true;
@@ -65,7 +65,7 @@ namespace valmetra
             nud_SmartBeaconing3_SlowRate.ReadOnly = true;
             nud_SmartBeaconing3_SlowRate.Size = new Size(44, 19);
             nud_SmartBeaconing3_SlowRate.TabIndex = 178;
-            nud_SmartBeaconing3_SlowRate.Value = new decimal(new int[] { SmtBeacon_LowSpeed_Max, 0, 0, 0 });
+            nud_SmartBeaconing3_SlowRate.Value = new decimal(new int[] { 30, 0, 0, 0 });
             nud_SmartBeaconing3_SlowRate.ValueChanged += new EventHandler(nud_SmartBeaconing3_SlowRate_ValueChanged);
 
             nud_SmartBeaconing3_HighSpeed.BackColor = SystemColors.Window;
@@ -402,7 +402,7 @@ namespace valmetra
             rdb_RadioArea10.AutoSize = true;
             rdb_RadioArea10.Location = new Point(20, 224);
             rdb_RadioArea10.Name = "rdb_RadioArea10";
-            rdb_RadioArea10.Size = new Size(SmtBeacon_HighSpeed_Max, 16);
+            rdb_RadioArea10.Size = new Size(90, 16);
             rdb_RadioArea10.TabIndex = 9;
             rdb_RadioArea10.TabStop = true;
             rdb_RadioArea10.Text = "0エリア（信越）";
@@ -412,7 +412,7 @@ namespace valmetra
             rdb_RadioArea9.AutoSize = true;
             rdb_RadioArea9.Location = new Point(20, 202);
             rdb_RadioArea9.Name = "rdb_RadioArea9";
-            rdb_RadioArea9.Size = new Size(SmtBeacon_HighSpeed_Max, 16);
+            rdb_RadioArea9.Size = new Size(90, 16);
             rdb_RadioArea9.TabIndex = 8;
             rdb_RadioArea9.TabStop = true;
             rdb_RadioArea9.Text = "9エリア（北陸）";
@@ -432,7 +432,7 @@ namespace valmetra
             rdb_RadioArea7.AutoSize = true;
             rdb_RadioArea7.Location = new Point(20, 158);
             rdb_RadioArea7.Name = "rdb_RadioArea7";
-            rdb_RadioArea7.Size = new Size(SmtBeacon_HighSpeed_Max, 16);
+            rdb_RadioArea7.Size = new Size(90, 16);
             rdb_RadioArea7.TabIndex = 6;
             rdb_RadioArea7.TabStop = true;
             rdb_RadioArea7.Text = "7エリア（東北）";
@@ -442,7 +442,7 @@ namespace valmetra
             rdb_RadioArea6.AutoSize = true;
             rdb_RadioArea6.Location = new Point(20, 136);
             rdb_RadioArea6.Name = "rdb_RadioArea6";
-            rdb_RadioArea6.Size = new Size(SmtBeacon_HighSpeed_Max, 16);
+            rdb_RadioArea6.Size = new Size(90, 16);
             rdb_RadioArea6.TabIndex = 5;
             rdb_RadioArea6.TabStop = true;
             rdb_RadioArea6.Text = "6エリア（九州）";
@@ -452,7 +452,7 @@ namespace valmetra
             rdb_RadioArea5.AutoSize = true;
             rdb_RadioArea5.Location = new Point(20, 114);
             rdb_RadioArea5.Name = "rdb_RadioArea5";
-            rdb_RadioArea5.Size = new Size(SmtBeacon_HighSpeed_Max, 16);
+            rdb_RadioArea5.Size = new Size(90, 16);
             rdb_RadioArea5.TabIndex = 4;
             rdb_RadioArea5.TabStop = true;
             rdb_RadioArea5.Text = "5エリア（四国）";
@@ -462,7 +462,7 @@ namespace valmetra
             rdb_RadioArea4.AutoSize = true;
             rdb_RadioArea4.Location = new Point(20, 92);
             rdb_RadioArea4.Name = "rdb_RadioArea4";
-            rdb_RadioArea4.Size = new Size(SmtBeacon_HighSpeed_Max, 16);
+            rdb_RadioArea4.Size = new Size(90, 16);
             rdb_RadioArea4.TabIndex = 3;
             rdb_RadioArea4.TabStop = true;
             rdb_RadioArea4.Text = "4エリア（中国）";
@@ -472,7 +472,7 @@ namespace valmetra
             rdb_RadioArea3.AutoSize = true;
             rdb_RadioArea3.Location = new Point(20, 70);
             rdb_RadioArea3.Name = "rdb_RadioArea3";
-            rdb_RadioArea3.Size = new Size(SmtBeacon_HighSpeed_Max, 16);
+            rdb_RadioArea3.Size = new Size(90, 16);
             rdb_RadioArea3.TabIndex = 2;
             rdb_RadioArea3.TabStop = true;
             rdb_RadioArea3.Text = "3エリア（近畿）";
@@ -482,7 +482,7 @@ namespace valmetra
             rdb_RadioArea2.AutoSize = true;
             rdb_RadioArea2.Location = new Point(20, 48);
             rdb_RadioArea2.Name = "rdb_RadioArea2";
-            rdb_RadioArea2.Size = new Size(SmtBeacon_HighSpeed_Max, 16);
+            rdb_RadioArea2.Size = new Size(90, 16);
             rdb_RadioArea2.TabIndex = 1;
             rdb_RadioArea2.TabStop = true;
             rdb_RadioArea2.Text = "2エリア（東海）";
@@ -492,7 +492,7 @@ namespace valmetra
             rdb_RadioArea1.AutoSize = true;
             rdb_RadioArea1.Location = new Point(20, 26);
             rdb_RadioArea1.Name = "rdb_RadioArea1";
-            rdb_RadioArea1.Size = new Size(SmtBeacon_HighSpeed_Max, 16);
+            rdb_RadioArea1.Size = new Size(90, 16);
             rdb_RadioArea1.TabIndex = 0;
             rdb_RadioArea1.TabStop = true;
             rdb_RadioArea1.Text = "1エリア（関東）";

@@ -110,7 +110,7 @@ namespace valmetra
 			this.No.ReadOnly = true;
 			this.No.Resizable = System.Windows.Forms.DataGridViewTriState.False;
 			this.No.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-			this.No.Width = SmtBeacon_LowSpeed_Max;
+			this.No.Width = 30;
 			// 
 			// GroupName
 			// 
@@ -636,7 +636,7 @@ namespace valmetra
 			// lbl_Gm_CallSign
 			// 
 			this.lbl_Gm_CallSign.AutoSize = true;
-			this.lbl_Gm_CallSign.Location = new System.Drawing.Point(SmtBeacon_LowSpeed_Max, 45);
+			this.lbl_Gm_CallSign.Location = new System.Drawing.Point(30, 45);
 			this.lbl_Gm_CallSign.Name = "lbl_Gm_CallSign";
 			this.lbl_Gm_CallSign.Size = new System.Drawing.Size(84, 12);
 			this.lbl_Gm_CallSign.TabIndex = 45;
@@ -705,7 +705,7 @@ namespace valmetra
 			this.lbl_Digital_LocationService.AutoSize = true;
 			this.lbl_Digital_LocationService.Location = new System.Drawing.Point(25, 149);
 			this.lbl_Digital_LocationService.Name = "lbl_Digital_LocationService";
-			this.lbl_Digital_LocationService.Size = new System.Drawing.Size(SmtBeacon_HighSpeed_Max, 12);
+			this.lbl_Digital_LocationService.Size = new System.Drawing.Size(90, 12);
 			this.lbl_Digital_LocationService.TabIndex = 38;
 			this.lbl_Digital_LocationService.Text = "Location Service";
 			// 

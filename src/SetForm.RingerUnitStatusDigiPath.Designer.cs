@@ -315,7 +315,7 @@ namespace valmetra
             cmb_AprsUnit_Wind.TabIndex = 46;
             cmb_AprsUnit_Wind.SelectedIndexChanged += new System.EventHandler(this.cmb_AprsUnit_Wind_SelectedIndexChanged);
             lbl_AprsUnit_Wind.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lbl_AprsUnit_Wind.Location = new System.Drawing.Point(SmtBeacon_LowSpeed_Max, 176);
+            lbl_AprsUnit_Wind.Location = new System.Drawing.Point(30, 176);
             lbl_AprsUnit_Wind.Name = "lbl_AprsUnit_Wind";
             lbl_AprsUnit_Wind.Size = new System.Drawing.Size(52, 12);
             lbl_AprsUnit_Wind.TabIndex = 45;
@@ -333,7 +333,7 @@ namespace valmetra
             cmb_AprsUnit_Rain.TabIndex = 39;
             cmb_AprsUnit_Rain.SelectedIndexChanged += new System.EventHandler(this.cmb_AprsUnit_Rain_SelectedIndexChanged);
             lbl_AprsUnit_Rain.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lbl_AprsUnit_Rain.Location = new System.Drawing.Point(SmtBeacon_LowSpeed_Max, 150);
+            lbl_AprsUnit_Rain.Location = new System.Drawing.Point(30, 150);
             lbl_AprsUnit_Rain.Name = "lbl_AprsUnit_Rain";
             lbl_AprsUnit_Rain.Size = new System.Drawing.Size(52, 12);
             lbl_AprsUnit_Rain.TabIndex = 38;
@@ -351,7 +351,7 @@ namespace valmetra
             cmb_AprsUnit_Altitude.TabIndex = 35;
             cmb_AprsUnit_Altitude.SelectedIndexChanged += new System.EventHandler(this.cmb_AprsUnit_Altitude_SelectedIndexChanged);
             lbl_AprsUnit_Altitude.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lbl_AprsUnit_Altitude.Location = new System.Drawing.Point(SmtBeacon_LowSpeed_Max, 98);
+            lbl_AprsUnit_Altitude.Location = new System.Drawing.Point(30, 98);
             lbl_AprsUnit_Altitude.Name = "lbl_AprsUnit_Altitude";
             lbl_AprsUnit_Altitude.Size = new System.Drawing.Size(52, 12);
             lbl_AprsUnit_Altitude.TabIndex = 34;
@@ -369,7 +369,7 @@ namespace valmetra
             cmb_AprsUnit_Temp.TabIndex = 7;
             cmb_AprsUnit_Temp.SelectedIndexChanged += new System.EventHandler(this.cmb_AprsUnit_Temp_SelectedIndexChanged);
             lbl_AprsUnit_Temp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lbl_AprsUnit_Temp.Location = new System.Drawing.Point(SmtBeacon_LowSpeed_Max, 124);
+            lbl_AprsUnit_Temp.Location = new System.Drawing.Point(30, 124);
             lbl_AprsUnit_Temp.Name = "lbl_AprsUnit_Temp";
             lbl_AprsUnit_Temp.Size = new System.Drawing.Size(52, 12);
             lbl_AprsUnit_Temp.TabIndex = 6;
@@ -388,7 +388,7 @@ namespace valmetra
             cmb_AprsUnit_Speed.TabIndex = 5;
             cmb_AprsUnit_Speed.SelectedIndexChanged += new System.EventHandler(this.cmb_AprsUnit_Speed_SelectedIndexChanged);
             lbl_AprsUnit_Speed.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lbl_AprsUnit_Speed.Location = new System.Drawing.Point(SmtBeacon_LowSpeed_Max, 72);
+            lbl_AprsUnit_Speed.Location = new System.Drawing.Point(30, 72);
             lbl_AprsUnit_Speed.Name = "lbl_AprsUnit_Speed";
             lbl_AprsUnit_Speed.Size = new System.Drawing.Size(52, 12);
             lbl_AprsUnit_Speed.TabIndex = 4;
@@ -406,7 +406,7 @@ namespace valmetra
             cmb_AprsUnit_Distance.TabIndex = 3;
             cmb_AprsUnit_Distance.SelectedIndexChanged += new System.EventHandler(this.cmb_AprsUnit_Distance_SelectedIndexChanged);
             lbl_AprsUnit_Distance.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lbl_AprsUnit_Distance.Location = new System.Drawing.Point(SmtBeacon_LowSpeed_Max, 46);
+            lbl_AprsUnit_Distance.Location = new System.Drawing.Point(30, 46);
             lbl_AprsUnit_Distance.Name = "lbl_AprsUnit_Distance";
             lbl_AprsUnit_Distance.Size = new System.Drawing.Size(52, 12);
             lbl_AprsUnit_Distance.TabIndex = 2;
@@ -424,7 +424,7 @@ namespace valmetra
             cmb_AprsUnit_Position.TabIndex = 1;
             cmb_AprsUnit_Position.SelectedIndexChanged += new System.EventHandler(this.cmb_AprsUnit_Position_SelectedIndexChanged);
             lbl_AprsUnit_Position.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            lbl_AprsUnit_Position.Location = new System.Drawing.Point(SmtBeacon_LowSpeed_Max, 20);
+            lbl_AprsUnit_Position.Location = new System.Drawing.Point(30, 20);
             lbl_AprsUnit_Position.Name = "lbl_AprsUnit_Position";
             lbl_AprsUnit_Position.Size = new System.Drawing.Size(52, 12);
             lbl_AprsUnit_Position.TabIndex = 0;
@@ -717,7 +717,7 @@ namespace valmetra
             label173.Location = new System.Drawing.Point(-157, 207);
             label173.Name = "label173";
             label173.Size = new System.Drawing.Size(11, 12);
-            label173.TabIndex = SmtBeacon_HighSpeed_Max;
+            label173.TabIndex = 90;
             label173.Text = "1";
             label173.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             label170.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));

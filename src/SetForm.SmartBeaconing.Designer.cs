@@ -306,7 +306,7 @@ namespace valmetra
             "TYPE1",
             "TYPE2",
             "TYPE3"});
-            this.cmb_SmartBeaconing_Select.Location = new System.Drawing.Point(SmtBeacon_HighSpeed_Max, 14);
+            this.cmb_SmartBeaconing_Select.Location = new System.Drawing.Point(90, 14);
             this.cmb_SmartBeaconing_Select.Name = "cmb_SmartBeaconing_Select";
             this.cmb_SmartBeaconing_Select.Size = new System.Drawing.Size(87, 20);
             this.cmb_SmartBeaconing_Select.TabIndex = 159;
@@ -450,7 +450,7 @@ namespace valmetra
             this.label195.Location = new System.Drawing.Point(-82, 207);
             this.label195.Name = "label195";
             this.label195.Size = new System.Drawing.Size(11, 12);
-            this.label195.TabIndex = SmtBeacon_HighSpeed_Max;
+            this.label195.TabIndex = 90;
             this.label195.Text = "1";
             this.label195.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -559,7 +559,7 @@ namespace valmetra
             this.nud_SmartBeaconing1_TurnTime.ReadOnly = true;
             this.nud_SmartBeaconing1_TurnTime.Size = new System.Drawing.Size(44, 19);
             this.nud_SmartBeaconing1_TurnTime.TabIndex = 182;
-            this.nud_SmartBeaconing1_TurnTime.Value = new decimal(new int[] { SmtBeacon_LowSpeed_Max, 0, 0, 0 });
+            this.nud_SmartBeaconing1_TurnTime.Value = new decimal(new int[] { 30, 0, 0, 0 });
             this.nud_SmartBeaconing1_TurnTime.ValueChanged += new System.EventHandler(this.nud_SmartBeaconing1_TurnTime_ValueChanged);
             // 
             // nud_SmartBeaconing1_TurnSlope
@@ -579,7 +579,7 @@ namespace valmetra
             // 
             this.nud_SmartBeaconing1_TurnAngle.BackColor = System.Drawing.SystemColors.Window;
             this.nud_SmartBeaconing1_TurnAngle.Location = new System.Drawing.Point(140, 84);
-            this.nud_SmartBeaconing1_TurnAngle.Maximum = new decimal(new int[] { SmtBeacon_HighSpeed_Max, 0, 0, 0 });
+            this.nud_SmartBeaconing1_TurnAngle.Maximum = new decimal(new int[] { 90, 0, 0, 0 });
             this.nud_SmartBeaconing1_TurnAngle.Minimum = new decimal(new int[] { 5, 0, 0, 0 });
             this.nud_SmartBeaconing1_TurnAngle.Name = "nud_SmartBeaconing1_TurnAngle";
             this.nud_SmartBeaconing1_TurnAngle.ReadOnly = true;
@@ -610,7 +610,7 @@ namespace valmetra
             this.nud_SmartBeaconing1_SlowRate.ReadOnly = true;
             this.nud_SmartBeaconing1_SlowRate.Size = new System.Drawing.Size(44, 19);
             this.nud_SmartBeaconing1_SlowRate.TabIndex = 178;
-            this.nud_SmartBeaconing1_SlowRate.Value = new decimal(new int[] { SmtBeacon_LowSpeed_Max, 0, 0, 0 });
+            this.nud_SmartBeaconing1_SlowRate.Value = new decimal(new int[] { 30, 0, 0, 0 });
             this.nud_SmartBeaconing1_SlowRate.ValueChanged += new System.EventHandler(this.nud_SmartBeaconing1_SlowRate_ValueChanged);
             // 
             // nud_SmartBeaconing1_HighSpeed
@@ -804,7 +804,7 @@ namespace valmetra
             this.nud_SmartBeaconing2_TurnTime.ReadOnly = true;
             this.nud_SmartBeaconing2_TurnTime.Size = new System.Drawing.Size(44, 19);
             this.nud_SmartBeaconing2_TurnTime.TabIndex = 184;
-            this.nud_SmartBeaconing2_TurnTime.Value = new decimal(new int[] { SmtBeacon_LowSpeed_Max, 0, 0, 0 });
+            this.nud_SmartBeaconing2_TurnTime.Value = new decimal(new int[] { 30, 0, 0, 0 });
             this.nud_SmartBeaconing2_TurnTime.ValueChanged += new System.EventHandler(this.nud_SmartBeaconing2_TurnTime_ValueChanged);
             // 
             // nud_SmartBeaconing2_TurnSlope
@@ -824,7 +824,7 @@ namespace valmetra
             // 
             this.nud_SmartBeaconing2_TurnAngle.BackColor = System.Drawing.SystemColors.Window;
             this.nud_SmartBeaconing2_TurnAngle.Location = new System.Drawing.Point(140, 84);
-            this.nud_SmartBeaconing2_TurnAngle.Maximum = new decimal(new int[] { SmtBeacon_HighSpeed_Max, 0, 0, 0 });
+            this.nud_SmartBeaconing2_TurnAngle.Maximum = new decimal(new int[] { 90, 0, 0, 0 });
             this.nud_SmartBeaconing2_TurnAngle.Minimum = new decimal(new int[] { 5, 0, 0, 0 });
             this.nud_SmartBeaconing2_TurnAngle.Name = "nud_SmartBeaconing2_TurnAngle";
             this.nud_SmartBeaconing2_TurnAngle.ReadOnly = true;
@@ -855,7 +855,7 @@ namespace valmetra
             this.nud_SmartBeaconing2_SlowRate.ReadOnly = true;
             this.nud_SmartBeaconing2_SlowRate.Size = new System.Drawing.Size(44, 19);
             this.nud_SmartBeaconing2_SlowRate.TabIndex = 180;
-            this.nud_SmartBeaconing2_SlowRate.Value = new decimal(new int[] { SmtBeacon_LowSpeed_Max, 0, 0, 0 });
+            this.nud_SmartBeaconing2_SlowRate.Value = new decimal(new int[] { 30, 0, 0, 0 });
             this.nud_SmartBeaconing2_SlowRate.ValueChanged += new System.EventHandler(this.nud_SmartBeaconing2_SlowRate_ValueChanged);
             // 
             // nud_SmartBeaconing2_HighSpeed
@@ -868,7 +868,7 @@ namespace valmetra
             this.nud_SmartBeaconing2_HighSpeed.ReadOnly = true;
             this.nud_SmartBeaconing2_HighSpeed.Size = new System.Drawing.Size(44, 19);
             this.nud_SmartBeaconing2_HighSpeed.TabIndex = 179;
-            this.nud_SmartBeaconing2_HighSpeed.Value = new decimal(new int[] { SmtBeacon_LowSpeed_Max, 0, 0, 0 });
+            this.nud_SmartBeaconing2_HighSpeed.Value = new decimal(new int[] { 30, 0, 0, 0 });
             this.nud_SmartBeaconing2_HighSpeed.ValueChanged += new System.EventHandler(this.nud_SmartBeaconing2_HighSpeed_ValueChanged);
             // 
             // nud_SmartBeaconing2_LowSpeed

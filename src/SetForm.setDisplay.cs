@@ -448,10 +448,9 @@ namespace valmetra
                 cmb_MySymbol_41.SelectedIndex = memWork.setData.aprsUserSymbol1 - 0x2F;						//APRSアイコン.USER CHANGE
             }
             else if ((memWork.setData.aprsUserSymbol1 >= 0x41) &&												//APRSアイコン.USER CHANGE
-                (memWork.setData.aprsUserSymbol1 <= SmtBeacon_HighSpeed_Max))
+                (memWork.setData.aprsUserSymbol1 <= 0x5A))
             {
-                // The second band starts at index 11, since 0x41 − 0x36 = 11. Its upper end is
-                // whatever SmtBeacon_HighSpeed_Max holds.
+                // The second band, 0x41 to 0x5A, starts at index 11, since 0x41 − 0x36 = 11.
                 cmb_MySymbol_41.SelectedIndex = memWork.setData.aprsUserSymbol1 - 0x36;						//APRSアイコン.USER CHANGE
             }
             else if (memWork.setData.aprsUserSymbol1 == 0x5C)
