@@ -167,24 +167,24 @@ namespace valmetra
 			lbl_AprsCommon_AfDual.Text = "APRS AF DUAL";
 			lbl_AprsCommon_AfDual.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// tabPage1
+			// tab_AprsBeacon
 			// 
-			tabPage1.BackColor = System.Drawing.SystemColors.Control;
-			tabPage1.Controls.Add(this.grb_AprsBcn);
-			tabPage1.Controls.Add(this.grb_AprsPopup);
-			tabPage1.Controls.Add(this.grb_AprsRinger);
-			tabPage1.Controls.Add(this.grb_AprsUnit);
-			tabPage1.Controls.Add(this.grb_BeaconStatusText);
-			tabPage1.Controls.Add(this.grb_DigiPath);
-			tabPage1.Controls.Add(this.grb_SmartBeaconing);
-			tabPage1.Controls.Add(this.grb_AprsFilter);
-			tabPage1.Location = new System.Drawing.Point(4, 22);
-			tabPage1.Name = "tabPage1";
-			tabPage1.Size = new System.Drawing.Size(1000, 684);
-			tabPage1.TabIndex = 4;
-			tabPage1.Text = "APRS Beacon";
-			tabPage1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.SetForm_MouseDown);
-			tabPage1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SetForm_MouseDown);
+			tab_AprsBeacon.BackColor = System.Drawing.SystemColors.Control;
+			tab_AprsBeacon.Controls.Add(this.grb_AprsBcn);
+			tab_AprsBeacon.Controls.Add(this.grb_AprsPopup);
+			tab_AprsBeacon.Controls.Add(this.grb_AprsRinger);
+			tab_AprsBeacon.Controls.Add(this.grb_AprsUnit);
+			tab_AprsBeacon.Controls.Add(this.grb_BeaconStatusText);
+			tab_AprsBeacon.Controls.Add(this.grb_DigiPath);
+			tab_AprsBeacon.Controls.Add(this.grb_SmartBeaconing);
+			tab_AprsBeacon.Controls.Add(this.grb_AprsFilter);
+			tab_AprsBeacon.Location = new System.Drawing.Point(4, 22);
+			tab_AprsBeacon.Name = "tab_AprsBeacon";
+			tab_AprsBeacon.Size = new System.Drawing.Size(1000, 684);
+			tab_AprsBeacon.TabIndex = 4;
+			tab_AprsBeacon.Text = "APRS Beacon";
+			tab_AprsBeacon.MouseClick += new System.Windows.Forms.MouseEventHandler(this.SetForm_MouseDown);
+			tab_AprsBeacon.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SetForm_MouseDown);
 			// 
 			// grb_AprsBcn
 			// 

@@ -1481,7 +1481,7 @@ namespace valmetra
 		private System.Windows.Forms.Label lbl_AprsCommon_Modem;
 		private System.Windows.Forms.ComboBox cmb_AprsCommon_AfDual;
 		private System.Windows.Forms.Label lbl_AprsCommon_AfDual;
-		private System.Windows.Forms.TabPage tabPage1;
+		private System.Windows.Forms.TabPage tab_AprsBeacon;
 		private System.Windows.Forms.GroupBox grb_AprsBcn;
 		private System.Windows.Forms.ComboBox cmb_AprsCommon_BeaconTx;
 		private System.Windows.Forms.Label lbl_AprsCommon_BeaconTx;

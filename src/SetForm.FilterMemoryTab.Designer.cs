@@ -643,7 +643,7 @@ namespace valmetra
             grb_ComportSettingData.ResumeLayout(false);
             grb_AprsCommon.ResumeLayout(false);
             grb_AprsCommon.PerformLayout();
-            tabPage1.ResumeLayout(false);
+            tab_AprsBeacon.ResumeLayout(false);
             grb_AprsBcn.ResumeLayout(false);
             grb_AprsPopup.ResumeLayout(false);
             grb_AprsRinger.ResumeLayout(false);

@@ -495,7 +495,7 @@ namespace valmetra
             this.lbl_AprsCommon_Modem = new System.Windows.Forms.Label();
             this.cmb_AprsCommon_AfDual = new System.Windows.Forms.ComboBox();
             this.lbl_AprsCommon_AfDual = new System.Windows.Forms.Label();
-            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tab_AprsBeacon = new System.Windows.Forms.TabPage();
             this.grb_AprsBcn = new System.Windows.Forms.GroupBox();
             this.cmb_AprsCommon_BeaconTx = new System.Windows.Forms.ComboBox();
             this.lbl_AprsCommon_BeaconTx = new System.Windows.Forms.Label();
@@ -809,7 +809,7 @@ namespace valmetra
             this.grb_ComportSetting.SuspendLayout();
             this.grb_ComportSettingData.SuspendLayout();
             this.grb_AprsCommon.SuspendLayout();
-            this.tabPage1.SuspendLayout();
+            this.tab_AprsBeacon.SuspendLayout();
             this.grb_AprsBcn.SuspendLayout();
             this.grb_AprsPopup.SuspendLayout();
             this.grb_AprsRinger.SuspendLayout();
@@ -854,7 +854,7 @@ namespace valmetra
             this.tbc_Setting.Controls.Add(this.tab_Setting);
             this.tbc_Setting.Controls.Add(this.tab_GmWiresX);
             this.tbc_Setting.Controls.Add(this.tab_Aprs);
-            this.tbc_Setting.Controls.Add(this.tabPage1);
+            this.tbc_Setting.Controls.Add(this.tab_AprsBeacon);
             this.tbc_Setting.Controls.Add(this.tab_Memory);
             this.tbc_Setting.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbc_Setting.Location = new System.Drawing.Point(0, 0);
