@@ -25,8 +25,7 @@ namespace valmetra
 			dgv_EditEnd();
 			for (i = 0; i < BankMax; i++)
 			{
-				var loopTo = byte.Parse((24 - 1).ToString());
-				for (j = 0; j <= loopTo; j++)
+				for (j = 0; j <= 23; j++)
 				{
 					// Type 31 with number 2047 marks a bank slot as empty. The band display pass
 					// below treats any type of 12 or more as empty.
@@ -100,7 +99,7 @@ namespace valmetra
 					else
 					{
 						// With no name, the width is 0 and all 16 name bytes are filled with 255.
-						memWork.memData.memChNorm[i].ANWidth = new byte();
+						memWork.memData.memChNorm[i].ANWidth = 0;
 						for (j = 0; j <= 15; j++)
 						{
 							memWork.memData.memChNorm[i].ANcode[j] = 255;
@@ -290,7 +289,7 @@ namespace valmetra
 					}
 					else
 					{
-						memWork.memData.memChSkip[i].ANWidth = new byte();
+						memWork.memData.memChSkip[i].ANWidth = 0;
 						for (j = 0; j <= 15; j++)
 						{
 							memWork.memData.memChSkip[i].ANcode[j] = 255;
@@ -461,7 +460,7 @@ namespace valmetra
 					}
 					else
 					{
-						memWork.memData.memChPms[i].ANWidth = new byte();
+						memWork.memData.memChPms[i].ANWidth = 0;
 						for (j = 0; j <= 15; j++)
 						{
 							memWork.memData.memChPms[i].ANcode[j] = 255;
@@ -910,7 +909,7 @@ namespace valmetra
 				}
 				else
 				{
-					memWork.memData.homeCh[i + offset].ANWidth = new byte();
+					memWork.memData.homeCh[i + offset].ANWidth = 0;
 					for (j = 0; j <= 15; j++)
 					{
 						memWork.memData.homeCh[i + offset].ANcode[j] = 255;
@@ -1339,15 +1338,15 @@ namespace valmetra
 					memWork.setBusy_MemoryChannel(i, 1100);
 					// Local buffer for the weather name bytes. If the name cell is null, the 16
 					// zero bytes of this fresh buffer are copied.
-					byte[] byte_WxANWidth = new byte[16];
+					byte[] byte_WxANCode = new byte[16];
 					if (dgv_Wx.Rows[i].Cells[7].Value != null)
 					{
-						mojiConv.cnvDisplayToMemory(ref byte_WxANWidth, ref memWork.memData.wxMemANWidth[i], 16, dgv_Wx.Rows[i].Cells[7].Value.ToString());
+						mojiConv.cnvDisplayToMemory(ref byte_WxANCode, ref memWork.memData.wxMemANWidth[i], 16, dgv_Wx.Rows[i].Cells[7].Value.ToString());
 					}
 					for (k = 0; k <= 15; k++)
 					{
 						// Copies the name into row i of the two-dimensional weather name array.
-						memWork.memData.wxMemANCode[i, k] = byte_WxANWidth[k];
+						memWork.memData.wxMemANCode[i, k] = byte_WxANCode[k];
 					}
 					if (dgv_Wx.Rows[i].Cells[14].Value != null)
 					{
@@ -1412,9 +1411,9 @@ namespace valmetra
 					memWork.memData.AbandSingle.MemoryBunkType = (byte)memWork.memData.memBankCh[i].Type[0];
 					//アサインメモリ(設定)
 					memWork.setData.setModeBankChNumOffset[i] = 0;
-					// Slots are scanned from colmax_Skip down to 0, so the lowest slot that passes
+					// Slots are scanned from the last down to 0, so the lowest slot that passes
 					// chk_Bband or chk_Rband is the one kept.
-					for (j = colmax_Skip; j >= 0; j--)
+					for (j = BankMax - 1; j >= 0; j--)
 					{
 						if (memWork.memData.memBankCh[i].Type[j] < 12)
 						{

@@ -164,7 +164,7 @@ namespace valmetra
 			// The ref parameter is overwritten with a fresh MemoryDataBase built for the current
 			// cpuType, so the caller's object is replaced, not filled; whatever it held before is
 			// no longer reachable through that reference.
-			MemoryDataBase asyncMemoryDataBase = new MemoryDataBase(mfd.cpuType); mainData = asyncMemoryDataBase;
+			mainData = new MemoryDataBase(mfd.cpuType);
 			memWork = mainData;
 
 			//CellLockFlag を ON
@@ -178,7 +178,7 @@ namespace valmetra
 
 			//CPUのタイプが１の場合は、１４に対応するタブを非表示
 			//それ以外の場合は、６、７、９～１２に対応するタブを非表示
-			if (mfd.cpuType == 1) {
+			if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp) {
 				// Tab indexes are positions in tabc_DataForm as TabPageManager sees them;
 				// reordering tab pages in the designer changes which group these calls hide.
 				this._tabPageManager.ChangeTabPageVisible(14, false); // タブ表示を変更
@@ -440,7 +440,7 @@ namespace valmetra
 			if (chk_SavedFlag == 1) {
 				// cpuType 1 gets the Japanese prompt, every other type the English one; the Yes,
 				// No and Cancel handling is the same in both branches.
-				if (mfd.cpuType == 1) {
+				if (mfd.cpuType == (int)ConstData.cpu_Type.cpu_jp) {
 					// No closes without saving; only Cancel keeps the form open.
 					DialogResult result = System.Windows.Forms.MessageBox.Show("保存してから閉じますか?", "確認", MessageBoxButtons.YesNoCancel);
 					if (result == DialogResult.Yes) {

@@ -301,7 +301,7 @@ namespace valmetra
             bool ret = cnvPasswordToMemory(ref memWork.setData.setModePassward, 4, txt_Config_Password.Text);
             if (ret == false)
             {
-                if (cpuType == 1)
+                if (cpuType == (int)ConstData.cpu_Type.cpu_jp)
                 {
                     MessageBox.Show("入力された値が異常です", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -590,20 +590,20 @@ namespace valmetra
         private void dgv_DtmfSelect_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
             // The grid position comes from the selected cell, not from the event arguments.
-            int cul = dgv_DtmfSelect.SelectedCells[0].ColumnIndex;
+            int col = dgv_DtmfSelect.SelectedCells[0].ColumnIndex;
             int row = dgv_DtmfSelect.SelectedCells[0].RowIndex;
             char[] c_work = new char[16];
             // An empty cell returns early, so clearing a cell leaves its stored DTMF code
             // unchanged until set_dgv_Data runs.
-            if (dgv_DtmfSelect[cul, row].Value == null || dgv_DtmfSelect[cul, row].Value.ToString() == "")
+            if (dgv_DtmfSelect[col, row].Value == null || dgv_DtmfSelect[col, row].Value.ToString() == "")
             {
                 //何も選択されていないときはとりあえずはじく
                 return;
             }
             // Column 0 is never written, and only columns above 0 are converted.
-            if (cul > 0 && dgv_DtmfSelect.Rows[row].Cells[cul].Value != null)
+            if (col > 0 && dgv_DtmfSelect.Rows[row].Cells[col].Value != null)
             {
-                string p = dgv_DtmfSelect.Rows[row].Cells[cul].Value.ToString();
+                string p = dgv_DtmfSelect.Rows[row].Cells[col].Value.ToString();
                 c_work = p.ToCharArray();
                 //書いてあるだけ変数を作成
                 for (int i = 0; i < 16; i++)
@@ -900,7 +900,7 @@ namespace valmetra
         /// </summary>
         private void error_InputCommon(TextBox txt, string previous)
         {
-            if (cpuType == 1)
+            if (cpuType == (int)ConstData.cpu_Type.cpu_jp)
             {
                 MessageBox.Show("入力された値が異常です", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

@@ -1051,17 +1051,17 @@ namespace valmetra
                     break;
             }
             // MEMORY.BANK（Rename）
-            byte[] aa = new byte[16];
+            byte[] nameCode = new byte[16];
             // All 24 memory banks are shown. The 16-byte buffer is reused and overwritten
             // completely for each bank before conversion.
             for (int Index = 0; Index < 24; Index++)
             {
                 for (int jj = 0; jj < 16; jj++)
                 {
-                    aa[jj] = memWork.memData.bankNameCode[Index, jj];
+                    nameCode[jj] = memWork.memData.bankNameCode[Index, jj];
                 }
                 // The name is decoded using the bank's own stored width and a limit of 16.
-                title = mojiConv.cnvMemoryToDisplay(aa, memWork.memData.bankNameWidth[Index], 16);              // MEMORY.BANK（Rename）
+                title = mojiConv.cnvMemoryToDisplay(nameCode, memWork.memData.bankNameWidth[Index], 16);              // MEMORY.BANK（Rename）
                 dgv_MemoryBank.Rows[Index].Cells[0].Value = title;
 
                 // メモリバンクが受信バンク以外
@@ -1083,10 +1083,7 @@ namespace valmetra
                     // For a receive bank the link is forced to unchecked and the cell is made
                     // read-only, so it cannot be linked from this screen.
                     dgv_MemoryBank.Rows[Index].Cells[1].Value = false;
-                    DataGridViewCell cell = dgv_MemoryBank[1, Index];
-                    // The cast relies on column 1 of dgv_MemoryBank being a checkbox column.
-                    DataGridViewCheckBoxCell chec = (DataGridViewCheckBoxCell)cell as DataGridViewCheckBoxCell;
-                    chec.ReadOnly = true;
+                    dgv_MemoryBank[1, Index].ReadOnly = true;
                 }
 
             }
