@@ -81,21 +81,21 @@ namespace valmetra
 			this.tabc_DataForm = new TabControl();
 			this.tabc_DataForm.Name = "tabc_DataForm";
 			this.tabc_DataForm.Dock = DockStyle.Fill;
-			this.dgv_Normal = new_Dgv("dgv_Normal", "Normal", colmax_Normal);
-			this.dgv_Skip = new_Dgv("dgv_Skip", "Skip", colmax_Skip);
-			this.dgv_Pms = new_Dgv("dgv_Pms", "PMS", colmax_Pms);
-			this.dgv_VfoA = new_Dgv("dgv_VfoA", "VFO A", colmax_VfoA);
-			this.dgv_VfoB = new_Dgv("dgv_VfoB", "VFO B", colmax_VfoB);
-			this.dgv_Home = new_Dgv("dgv_Home", "Home", colmax_Home);
-			this.dgv_AmFm = new_Dgv("dgv_AmFm", "AM/FM", colmax_AmFm);
-			this.dgv_Slpr = new_Dgv("dgv_Slpr", "Specified Low Power", colmax_Slpr);
-			this.dgv_Tanpa = new_Dgv("dgv_Tanpa", "Short Wave", colmax_Tanpa);
-			this.dgv_MicC = new_Dgv("dgv_MicC", "Wireless C", colmax_MicC);
-			this.dgv_Rescue = new_Dgv("dgv_Rescue", "Rescue", colmax_Rescue);
-			this.dgv_FireF = new_Dgv("dgv_FireF", "Fire", colmax_FireF);
-			this.dgv_Jr = new_Dgv("dgv_Jr", "JR", colmax_Jr);
-			this.dgv_Vhf = new_Dgv("dgv_Vhf", "Marine VHF", colmax_Vhf);
-			this.dgv_Wx = new_Dgv("dgv_Wx", "WX", colmax_Wx);
+			this.dgv_Normal = new_Dgv("dgv_Normal", "Normal", rowmax_Normal);
+			this.dgv_Skip = new_Dgv("dgv_Skip", "Skip", rowmax_Skip);
+			this.dgv_Pms = new_Dgv("dgv_Pms", "PMS", rowmax_Pms);
+			this.dgv_VfoA = new_Dgv("dgv_VfoA", "VFO A", rowmax_VfoA);
+			this.dgv_VfoB = new_Dgv("dgv_VfoB", "VFO B", rowmax_VfoB);
+			this.dgv_Home = new_Dgv("dgv_Home", "Home", rowmax_Home);
+			this.dgv_AmFm = new_Dgv("dgv_AmFm", "AM/FM", rowmax_AmFm);
+			this.dgv_Slpr = new_Dgv("dgv_Slpr", "Specified Low Power", rowmax_Slpr);
+			this.dgv_Tanpa = new_Dgv("dgv_Tanpa", "Short Wave", rowmax_Tanpa);
+			this.dgv_MicC = new_Dgv("dgv_MicC", "Wireless C", rowmax_MicC);
+			this.dgv_Rescue = new_Dgv("dgv_Rescue", "Rescue", rowmax_Rescue);
+			this.dgv_FireF = new_Dgv("dgv_FireF", "Fire", rowmax_FireF);
+			this.dgv_Jr = new_Dgv("dgv_Jr", "JR", rowmax_Jr);
+			this.dgv_Vhf = new_Dgv("dgv_Vhf", "Marine VHF", rowmax_Vhf);
+			this.dgv_Wx = new_Dgv("dgv_Wx", "WX", rowmax_Wx);
 			this.dgv_Normal_bak = new_BakDgv("dgv_Normal_bak");
 			this.dgv_Skip_bak = new_BakDgv("dgv_Skip_bak");
 			this.dgv_Pms_bak = new_BakDgv("dgv_Pms_bak");
@@ -116,12 +116,12 @@ namespace valmetra
 			// slots 5-10 (the mapping MemSet uses). Each row starts on its slot's band, so the band
 			// table is needed here already.
 			chg_band_minmax();
-			for (int i = 0; i < colmax_VfoA; i++)
+			for (int i = 0; i < rowmax_VfoA; i++)
 			{
 				set_VfoRow(dgv_VfoA, i, (i < 4) ? i : i + 1);
 				set_VfoRow(dgv_Home, i, (i < 4) ? i : i + 1);
 			}
-			for (int i = 0; i < colmax_VfoB; i++)
+			for (int i = 0; i < rowmax_VfoB; i++)
 			{
 				set_VfoRow(dgv_VfoB, i, i + 5);
 			}

@@ -38,7 +38,7 @@ namespace valmetra
 			memWork = mainData;
 
 			//標準ch
-			for (i = 0; i < colmax_Normal; i++)
+			for (i = 0; i < rowmax_Normal; i++)
 			{
 				// Only the last row marked "1" is kept as the priority channel, because each match
 				// overwrites it.
@@ -246,7 +246,7 @@ namespace valmetra
 			}
 			//スキップch
 			System.Windows.Forms.Application.DoEvents();
-			for (i = 0; i < colmax_Skip; i++)
+			for (i = 0; i < rowmax_Skip; i++)
 			{
 				if (dgv_Skip.Rows[i].Cells[2].Value != null && !string.IsNullOrEmpty(dgv_Skip.Rows[i].Cells[2].Value.ToString()))
 				{
@@ -417,7 +417,7 @@ namespace valmetra
 				}
 			}
 			//PMS ch
-			for (i = 0; i < colmax_Pms; i++)
+			for (i = 0; i < rowmax_Pms; i++)
 			{
 				if (dgv_Pms.Rows[i].Cells[2].Value != null && !string.IsNullOrEmpty(dgv_Pms.Rows[i].Cells[2].Value.ToString()))
 				{
@@ -592,7 +592,7 @@ namespace valmetra
 			}
 
 			//vfoA
-			for (i = 0; i < colmax_VfoA; i++)
+			for (i = 0; i < rowmax_VfoA; i++)
 			{
 				// VFO A rows 0 to 3 go to slots 0 to 3. Later rows shift up by one, so row 4
 				// writes slot 5 and slot 4 is never written here.
@@ -733,7 +733,7 @@ namespace valmetra
 
 			//vfoB
 			int voffset = 5;
-			for (i = 0; i < colmax_VfoB; i++)
+			for (i = 0; i < rowmax_VfoB; i++)
 			{
 				//周波数設定
 				decimal tmpFrq = decimal.Parse(dgv_VfoB.Rows[i].Cells[2].Value.ToString());
@@ -857,7 +857,7 @@ namespace valmetra
 				}
 			}
 			//HOME
-			for (i = 0; i < colmax_Home; i++)
+			for (i = 0; i < rowmax_Home; i++)
 			{
 				// Home rows use the same mapping as VFO A: rows 0 to 3 go to slots 0 to 3, then
 				// row 4 goes to slot 5.
@@ -1007,7 +1007,7 @@ namespace valmetra
 			}
 
 			//AMFM
-			for (i = 0; i < colmax_AmFm; i++)
+			for (i = 0; i < rowmax_AmFm; i++)
 			{
 				// AM/FM rows are always bank candidates with type 6, whatever their frequency cell
 				// holds.
@@ -1032,7 +1032,7 @@ namespace valmetra
 			}
 			//特定小電力
 
-			for (i = 0; i < colmax_Slpr; i++)
+			for (i = 0; i < rowmax_Slpr; i++)
 			{
 				// These fixed groups count a row as used when cell 2 is non-null. An empty string
 				// still counts as used.
@@ -1093,7 +1093,7 @@ namespace valmetra
 				}
 			}
 			//短波
-			for (i = 0; i < colmax_Tanpa; i++)
+			for (i = 0; i < rowmax_Tanpa; i++)
 			{
 				// Shortwave rows are always processed. Their attenuator sets one group-wide value,
 				// and the last non-null row wins.
@@ -1124,7 +1124,7 @@ namespace valmetra
 			}
 
 			//特定ワイヤレスC
-			for (i = 0; i < colmax_MicC; i++)
+			for (i = 0; i < rowmax_MicC; i++)
 			{
 				if (dgv_MicC.Rows[i].Cells[2].Value != null)
 				{
@@ -1166,7 +1166,7 @@ namespace valmetra
 				}
 			}
 			//携帯
-			for (i = 0; i < colmax_Rescue; i++)
+			for (i = 0; i < rowmax_Rescue; i++)
 			{
 				if (dgv_Rescue.Rows[i].Cells[2].Value != null)
 				{
@@ -1205,7 +1205,7 @@ namespace valmetra
 			}
 
 			//消防
-			for (i = 0; i < colmax_FireF; i++)
+			for (i = 0; i < rowmax_FireF; i++)
 			{
 				if (dgv_FireF.Rows[i].Cells[2].Value != null)
 				{
@@ -1243,7 +1243,7 @@ namespace valmetra
 				}
 			}
 			//JRバンド記憶
-			for (i = 0; i < colmax_Jr; i++)
+			for (i = 0; i < rowmax_Jr; i++)
 			{
 				if (dgv_Jr.Rows[i].Cells[2].Value != null)
 				{
@@ -1294,7 +1294,7 @@ namespace valmetra
 				}
 			}
 			//国際VHFバンド記憶
-			for (i = 0; i < colmax_Vhf; i++)
+			for (i = 0; i < rowmax_Vhf; i++)
 			{
 				if (dgv_Vhf.Rows[i].Cells[2].Value != null)
 				{
@@ -1331,7 +1331,7 @@ namespace valmetra
 				}
 			}
 			//天気
-			for (i = 0; i < colmax_Wx; i++)
+			for (i = 0; i < rowmax_Wx; i++)
 			{
 				if (dgv_Wx.Rows[i].Cells[2].Value != null)
 				{

@@ -69,29 +69,29 @@ namespace valmetra
 		/// <summary>
 		/// スペシャルデータの行数格納変数
 		/// </summary>
-		private int colmax_Normal = 900;
+		private int rowmax_Normal = 900;
 		/// <summary>
 		/// Row counts per channel group; each sizes the matching backup grid in the constructor,
 		/// e.g. 900 rows for dgv_Normal_bak and 10 for dgv_Wx_bak.
 		/// </summary>
-		private int colmax_Skip = 99;
-		private int colmax_Pms = 100;
-		private int colmax_VfoA = 11;
-		private int colmax_VfoB = 6;
-		private int colmax_Home = 11;
-		private int colmax_AmFm = 177;
-		private int colmax_Slpr = 20;
-		private int colmax_Tanpa = 89;
-		private int colmax_MicC = 13;
-		private int colmax_Rescue = 20;
-		private int colmax_FireF = 85;
-		private int colmax_Jr = 19;
-		private int colmax_Vhf = 57;
+		private int rowmax_Skip = 99;
+		private int rowmax_Pms = 100;
+		private int rowmax_VfoA = 11;
+		private int rowmax_VfoB = 6;
+		private int rowmax_Home = 11;
+		private int rowmax_AmFm = 177;
+		private int rowmax_Slpr = 20;
+		private int rowmax_Tanpa = 89;
+		private int rowmax_MicC = 13;
+		private int rowmax_Rescue = 20;
+		private int rowmax_FireF = 85;
+		private int rowmax_Jr = 19;
+		private int rowmax_Vhf = 57;
 
 		/// <summary>
 		/// スペシャルデータの行数格納変数
 		/// </summary>
-		private int colmax_Wx = 10;
+		private int rowmax_Wx = 10;
 
 		/// <summary>
 		/// バンク最大数格納変数
@@ -194,23 +194,23 @@ namespace valmetra
 			}
 
 			// Each backup grid gets exactly the row count of its group, so a row index in a
-			// visible grid maps onto the same index here; changing a colmax value without the
+			// visible grid maps onto the same index here; changing a rowmax value without the
 			// matching grid changes that pairing.
-			dgv_Normal_bak.Rows.Add(this.colmax_Normal);
-			dgv_Skip_bak.Rows.Add(this.colmax_Skip);
-			dgv_Pms_bak.Rows.Add(this.colmax_Pms);
-			dgv_VfoA_bak.Rows.Add(this.colmax_VfoA);
-			dgv_VfoB_bak.Rows.Add(this.colmax_VfoB);
-			dgv_Home_bak.Rows.Add(this.colmax_Home);
-			dgv_AmFm_bak.Rows.Add(this.colmax_AmFm);
-			dgv_Slpr_bak.Rows.Add(this.colmax_Slpr);
-			dgv_Tanpa_bak.Rows.Add(this.colmax_Tanpa);
-			dgv_MicC_bak.Rows.Add(this.colmax_MicC);
-			dgv_Rescue_bak.Rows.Add(this.colmax_Rescue);
-			dgv_FireF_bak.Rows.Add(this.colmax_FireF);
-			dgv_Jr_bak.Rows.Add(this.colmax_Jr);
-			dgv_Vhf_bak.Rows.Add(this.colmax_Vhf);
-			dgv_Wx_bak.Rows.Add(this.colmax_Wx);
+			dgv_Normal_bak.Rows.Add(this.rowmax_Normal);
+			dgv_Skip_bak.Rows.Add(this.rowmax_Skip);
+			dgv_Pms_bak.Rows.Add(this.rowmax_Pms);
+			dgv_VfoA_bak.Rows.Add(this.rowmax_VfoA);
+			dgv_VfoB_bak.Rows.Add(this.rowmax_VfoB);
+			dgv_Home_bak.Rows.Add(this.rowmax_Home);
+			dgv_AmFm_bak.Rows.Add(this.rowmax_AmFm);
+			dgv_Slpr_bak.Rows.Add(this.rowmax_Slpr);
+			dgv_Tanpa_bak.Rows.Add(this.rowmax_Tanpa);
+			dgv_MicC_bak.Rows.Add(this.rowmax_MicC);
+			dgv_Rescue_bak.Rows.Add(this.rowmax_Rescue);
+			dgv_FireF_bak.Rows.Add(this.rowmax_FireF);
+			dgv_Jr_bak.Rows.Add(this.rowmax_Jr);
+			dgv_Vhf_bak.Rows.Add(this.rowmax_Vhf);
+			dgv_Wx_bak.Rows.Add(this.rowmax_Wx);
 			
 			//【周波数】列のデータ表示形式を変更
 			dgv_Normal.Columns[2].DefaultCellStyle.Format = "n5";
