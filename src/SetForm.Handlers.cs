@@ -19,7 +19,7 @@ namespace valmetra
             string p;
             int idx;
             // 1000 DTMF code select
-            for (i = 0; i < 10; i++)
+            for (i = 0; i < SetMode.DTMF_CH_NUM; i++)
             {
                 char[] c_work = new char[16];
                 if (dgv_DtmfSelect.Rows[i].Cells[1].Value != null)
@@ -29,7 +29,7 @@ namespace valmetra
                     // tbl_Dtmf, and slots past the text length are 0xFF. For example, "12" fills
                     // slots 0 and 1 with the table positions of '1' and '2', and slots 2 to 15
                     // with 0xFF.
-                    for (int j = 0; j < 16; j++)
+                    for (int j = 0; j < SetMode.DTMF_CODE_NUM; j++)
                     {
                         if (j < dgv_DtmfSelect.Rows[i].Cells[1].Value.ToString().Length)
                         {
@@ -54,7 +54,7 @@ namespace valmetra
                 {
                     // A null cell marks the whole DTMF memory unused, with all 16 slots set to
                     // 0xFF.
-                    for (int j = 0; j < 16; j++)
+                    for (int j = 0; j < SetMode.DTMF_CODE_NUM; j++)
                     {
                         memWork.setData.dtmfMemCode[i, j] = 0xFF;
                     }
@@ -62,7 +62,7 @@ namespace valmetra
             }
 
             // 1001 wires-x category name
-            for (i = 0; i < 5; i++)
+            for (i = 0; i < SetMode.WIRES_X_NUM; i++)
             {
                 if (dgv_Category.Rows[i].Cells[1].Value != null)
                 {
@@ -89,7 +89,7 @@ namespace valmetra
                 }
                 // Member names start at grid column 2, so member j comes from cell j + 2, giving
                 // columns 2 to 25 for 24 members.
-                for (int j = 0; j < 24; j++)
+                for (int j = 0; j < SetMode.GM_MEMBER_NUM; j++)
                 {
                     if (dgv_Group.Rows[i].Cells[j + 2].Value != null)
                     {
@@ -103,7 +103,7 @@ namespace valmetra
             }
 
             // 1003 GM MessageSave
-            for (i = 0; i < 10; i++)
+            for (i = 0; i < SetMode.GM_MSG_SAVE_NUM; i++)
             {
                 if (dgv_messageSave.Rows[i].Cells[1].Value != null)
                 {
@@ -606,7 +606,7 @@ namespace valmetra
                 string p = dgv_DtmfSelect.Rows[row].Cells[col].Value.ToString();
                 c_work = p.ToCharArray();
                 //書いてあるだけ変数を作成
-                for (int i = 0; i < 16; i++)
+                for (int i = 0; i < SetMode.DTMF_CODE_NUM; i++)
                 {
                     if (i < p.Length)
                     {

@@ -69,14 +69,14 @@ namespace valmetra
             //----------------
             //  row fixed
             //----------------
-            dgv_DtmfSelect.Rows.Add(10);
+            dgv_DtmfSelect.Rows.Add(SetMode.DTMF_CH_NUM);
             // The first column is a fixed label: slot numbers 1 to 10, not 0 to 9.
-            for (loop = 0; loop < 10; ++loop) {
+            for (loop = 0; loop < SetMode.DTMF_CH_NUM; ++loop) {
                 dgv_DtmfSelect.Rows[loop].Cells[0].Value = (loop + 1);
             }
 
-            dgv_Category.Rows.Add(5);
-            for (loop = 0; loop < 5; ++loop) {
+            dgv_Category.Rows.Add(SetMode.WIRES_X_NUM);
+            for (loop = 0; loop < SetMode.WIRES_X_NUM; ++loop) {
                 dgv_Category.Rows[loop].Cells[0].Value = "C" + (loop + 1);
             }
 
@@ -90,8 +90,8 @@ namespace valmetra
                 dgv_MemoryBank.Rows[loop].Cells[0].Value = "Bank" + (loop + 1);
             }
 
-            dgv_messageSave.Rows.Add(10);
-            for (loop = 0; loop < 10; ++loop) {
+            dgv_messageSave.Rows.Add(SetMode.GM_MSG_SAVE_NUM);
+            for (loop = 0; loop < SetMode.GM_MSG_SAVE_NUM; ++loop) {
                 dgv_messageSave.Rows[loop].Cells[0].Value = (loop + 1);
             }
 

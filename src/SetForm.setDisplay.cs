@@ -131,11 +131,11 @@ namespace valmetra
             string title;
             // There are ten DTMF memories of up to 16 codes each, and each memory is rebuilt into
             // one string for its grid row.
-            for (int Index = 0; Index < 10; Index++)															// DTMFメモリ数分
+            for (int Index = 0; Index < SetMode.DTMF_CH_NUM; Index++)															// DTMFメモリ数分
             {
                 // The string is reset per memory so one row's digits never carry into the next.
                 title = "";
-                for (int jj = 0; jj < 16; jj++)
+                for (int jj = 0; jj < SetMode.DTMF_CODE_NUM; jj++)
                 {
                     // Only codes 0 to 17 are looked up in tbl_Dtmf. Any other byte is skipped,
                     // which shortens the row text instead of indexing outside the table.
@@ -189,7 +189,7 @@ namespace valmetra
             cmb_WiresX_dgid.SelectedIndex = (int)memWork.setData.digitalWiresXDgId;								//DIGITALD.WIRES-X.DGID
 
             // WIRE-X ROOM NAME表示
-            for (int Index = 0; Index < 5; Index++)
+            for (int Index = 0; Index < SetMode.WIRES_X_NUM; Index++)
             {
                 // Five room names fill the first five grid rows, one name per row in cell 1.
                 title = memWork.setData.wiresXCategoryName[Index];
@@ -204,7 +204,7 @@ namespace valmetra
                 title = memWork.setData.gmGroupName[Index + 1];
                 dgv_Group.Rows[Index].Cells[1].Value = title;                                          			//Group Name（16行分）
 
-                for (int jj = 0; jj < 24; jj++)																	// MEMBER
+                for (int jj = 0; jj < SetMode.GM_MEMBER_NUM; jj++)																	// MEMBER
                 {
                     // The member array uses the same Index + 1 offset as the group names, so row
                     // and group stay aligned.
@@ -217,7 +217,7 @@ namespace valmetra
 
 
             // メッセージ保存ボックス名表示
-            for (int Index = 0; Index < 10; Index++)
+            for (int Index = 0; Index < SetMode.GM_MSG_SAVE_NUM; Index++)
             {
                 // Ten message-save box names fill rows 0 to 9.
                 title = memWork.setData.gmMessageSave[Index];

@@ -11,8 +11,7 @@ namespace valmetra
 	public class SetMode
 	{
 		/// <summary>
-		/// DTMF_CH_NUM and DTMF_CODE_NUM bound the reset loops for dtmfMemCode. That array is
-		/// declared with the literals 10 and 16, so these constants must stay equal to those sizes.
+		/// DTMF_CH_NUM and DTMF_CODE_NUM are the sizes of dtmfMemCode.
 		/// </summary>
 		public const int DTMF_CH_NUM 						= 10;
 		public const int DTMF_CODE_NUM 						= 16;
@@ -170,10 +169,9 @@ namespace valmetra
 		public int bandCommonDigiSpbankDigiBak;
 		public int bandCommonDigiBandscpDigiBak;
 		/// <summary>
-		/// Ten DTMF memories of up to 16 code bytes each. The sizes are literals here, not
-		/// DTMF_CH_NUM and DTMF_CODE_NUM.
+		/// Ten DTMF memories of up to 16 code bytes each.
 		/// </summary>
-		public byte[,] dtmfMemCode = new byte[10, 16];
+		public byte[,] dtmfMemCode = new byte[DTMF_CH_NUM, DTMF_CODE_NUM];
 		public byte aprsModem;
 		public byte aprsMySymbol;
 		public string aprsMyCallsign;
@@ -559,9 +557,6 @@ namespace valmetra
 			this.bandCommonScpMove = 0x00;
 			this.bandCommonDigiSpbankDigiBak = 0x00;
 			this.bandCommonDigiBandscpDigiBak = 0x00;
-			// The loops use DTMF_CH_NUM and DTMF_CODE_NUM, but dtmfMemCode is declared with the
-			// literals 10 and 16. The constants and the array size must be changed together, or
-			// this loop can run past the array bounds.
 			for(int i = 0; i < DTMF_CH_NUM; i++)
 			{
 				for(int j = 0; j < DTMF_CODE_NUM; j++)
