@@ -5,8 +5,6 @@ using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
-using RprtCtrl;
 
 
 
