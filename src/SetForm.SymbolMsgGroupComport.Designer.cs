@@ -14,7 +14,7 @@ namespace valmetra
 	{
 		private void InitializeComponentPart7()
 		{
-			object[] items = 
+			cmb_MySymbol_2.Items.AddRange(new object[]
 			{
 				"SYMBOL 01",
 				"SYMBOL 02",
@@ -80,8 +80,7 @@ namespace valmetra
 				"SYMBOL 62",
 				"SYMBOL 63",
 				"SYMBOL 64"
-			};
-			cmb_MySymbol_2.Items.AddRange(items);
+			});
 			cmb_MySymbol_2.Location = new System.Drawing.Point(50, 76);
 			cmb_MySymbol_2.Name = "cmb_MySymbol_2";
 			cmb_MySymbol_2.Size = new System.Drawing.Size(98, 20);
@@ -90,7 +89,7 @@ namespace valmetra
 			cmb_MySymbol_1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_MySymbol_1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_MySymbol_1.FormattingEnabled = true;
-			object[] items2 = 
+			cmb_MySymbol_1.Items.AddRange(new object[]
 			{
 				"SYMBOL 01",
 				"SYMBOL 02",
@@ -156,8 +155,7 @@ namespace valmetra
 				"SYMBOL 62",
 				"SYMBOL 63",
 				"SYMBOL 64"
-			};
-			cmb_MySymbol_1.Items.AddRange(items2);
+			});
 			cmb_MySymbol_1.Location = new System.Drawing.Point(48, 23);
 			cmb_MySymbol_1.Name = "cmb_MySymbol_1";
 			cmb_MySymbol_1.Size = new System.Drawing.Size(98, 20);
@@ -380,7 +378,7 @@ namespace valmetra
 			cmb_AprsMsgFlash_Bln.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsMsgFlash_Bln.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsMsgFlash_Bln.FormattingEnabled = true;
-			object[] items3 = 
+			cmb_AprsMsgFlash_Bln.Items.AddRange(new object[]
 			{
 				"OFF",
 				"2sec",
@@ -392,8 +390,7 @@ namespace valmetra
 				"30sec",
 				"60sec",
 				"CNTINUOUS"
-			};
-			cmb_AprsMsgFlash_Bln.Items.AddRange(items3);
+			});
 			cmb_AprsMsgFlash_Bln.Location = new System.Drawing.Point(63, 68);
 			cmb_AprsMsgFlash_Bln.Name = "cmb_AprsMsgFlash_Bln";
 			cmb_AprsMsgFlash_Bln.Size = new System.Drawing.Size(87, 20);
@@ -409,7 +406,7 @@ namespace valmetra
 			cmb_AprsMsgFlash_Group.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsMsgFlash_Group.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsMsgFlash_Group.FormattingEnabled = true;
-			object[] items4 = 
+			cmb_AprsMsgFlash_Group.Items.AddRange(new object[]
 			{
 				"OFF",
 				"2sec",
@@ -421,8 +418,7 @@ namespace valmetra
 				"30sec",
 				"60sec",
 				"CNTINUOUS"
-			};
-			cmb_AprsMsgFlash_Group.Items.AddRange(items4);
+			});
 			cmb_AprsMsgFlash_Group.Location = new System.Drawing.Point(63, 42);
 			cmb_AprsMsgFlash_Group.Name = "cmb_AprsMsgFlash_Group";
 			cmb_AprsMsgFlash_Group.Size = new System.Drawing.Size(87, 20);
@@ -438,7 +434,7 @@ namespace valmetra
 			cmb_AprsMsgFlash_Msg.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsMsgFlash_Msg.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsMsgFlash_Msg.FormattingEnabled = true;
-			object[] items5 = 
+			cmb_AprsMsgFlash_Msg.Items.AddRange(new object[]
 			{
 				"OFF",
 				"2sec",
@@ -468,8 +464,7 @@ namespace valmetra
 				"EVERY 8min",
 				"EVERY 9min",
 				"EVERY 10min"
-			};
-			cmb_AprsMsgFlash_Msg.Items.AddRange(items5);
+			});
 			cmb_AprsMsgFlash_Msg.Location = new System.Drawing.Point(63, 16);
 			cmb_AprsMsgFlash_Msg.Name = "cmb_AprsMsgFlash_Msg";
 			cmb_AprsMsgFlash_Msg.Size = new System.Drawing.Size(87, 20);
@@ -494,12 +489,11 @@ namespace valmetra
 			cmb_ComportSetting_Status.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_Status.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_Status.FormattingEnabled = true;
-			object[] items6 = 
+			cmb_ComportSetting_Status.Items.AddRange(new object[]
 			{
 				"OFF",
 				"ON"
-			};
-			cmb_ComportSetting_Status.Items.AddRange(items6);
+			});
 			cmb_ComportSetting_Status.Location = new System.Drawing.Point(82, 16);
 			cmb_ComportSetting_Status.Name = "cmb_ComportSetting_Status";
 			cmb_ComportSetting_Status.Size = new System.Drawing.Size(87, 20);
@@ -552,14 +546,13 @@ namespace valmetra
 			cmb_ComportSetting_Speed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_Speed.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_Speed.FormattingEnabled = true;
-			object[] items7 = 
+			cmb_ComportSetting_Speed.Items.AddRange(new object[]
 			{
 				"4800bps",
 				"9600bps",
 				"19200bps",
 				"38400bps"
-			};
-			cmb_ComportSetting_Speed.Items.AddRange(items7);
+			});
 			cmb_ComportSetting_Speed.Location = new System.Drawing.Point(78, 15);
 			cmb_ComportSetting_Speed.Name = "cmb_ComportSetting_Speed";
 			cmb_ComportSetting_Speed.Size = new System.Drawing.Size(87, 20);
@@ -582,12 +575,11 @@ namespace valmetra
 			cmb_ComportSetting_Position.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_Position.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_Position.FormattingEnabled = true;
-			object[] items8 = 
+			cmb_ComportSetting_Position.Items.AddRange(new object[]
 			{
 				"OFF",
 				"ON"
-			};
-			cmb_ComportSetting_Position.Items.AddRange(items8);
+			});
 			cmb_ComportSetting_Position.Location = new System.Drawing.Point(78, 145);
 			cmb_ComportSetting_Position.Name = "cmb_ComportSetting_Position";
 			cmb_ComportSetting_Position.Size = new System.Drawing.Size(87, 20);
@@ -603,12 +595,11 @@ namespace valmetra
 			cmb_ComportSetting_MicE.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_MicE.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_MicE.FormattingEnabled = true;
-			object[] items9 = 
+			cmb_ComportSetting_MicE.Items.AddRange(new object[]
 			{
 				"OFF",
 				"ON"
-			};
-			cmb_ComportSetting_MicE.Items.AddRange(items9);
+			});
 			cmb_ComportSetting_MicE.Location = new System.Drawing.Point(78, 119);
 			cmb_ComportSetting_MicE.Name = "cmb_ComportSetting_MicE";
 			cmb_ComportSetting_MicE.Size = new System.Drawing.Size(87, 20);
@@ -624,13 +615,12 @@ namespace valmetra
 			cmb_ComportSetting_Output.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_Output.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_Output.FormattingEnabled = true;
-			object[] items10 = 
+			cmb_ComportSetting_Output.Items.AddRange(new object[]
 			{
 				"OFF",
 				"GPS",
 				"WAY POINT"
-			};
-			cmb_ComportSetting_Output.Items.AddRange(items10);
+			});
 			cmb_ComportSetting_Output.Location = new System.Drawing.Point(78, 67);
 			cmb_ComportSetting_Output.Name = "cmb_ComportSetting_Output";
 			cmb_ComportSetting_Output.Size = new System.Drawing.Size(87, 20);
@@ -639,14 +629,13 @@ namespace valmetra
 			cmb_ComportSetting_Waypoint.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_Waypoint.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_Waypoint.FormattingEnabled = true;
-			object[] items11 = 
+			cmb_ComportSetting_Waypoint.Items.AddRange(new object[]
 			{
 				"NMEA6",
 				"NMEA7",
 				"NMEA8",
 				"NMEA9"
-			};
-			cmb_ComportSetting_Waypoint.Items.AddRange(items11);
+			});
 			cmb_ComportSetting_Waypoint.Location = new System.Drawing.Point(78, 93);
 			cmb_ComportSetting_Waypoint.Name = "cmb_ComportSetting_Waypoint";
 			cmb_ComportSetting_Waypoint.Size = new System.Drawing.Size(87, 20);
@@ -662,12 +651,11 @@ namespace valmetra
 			cmb_ComportSetting_Input.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_Input.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_Input.FormattingEnabled = true;
-			object[] items12 = 
+			cmb_ComportSetting_Input.Items.AddRange(new object[]
 			{
 				"OFF",
 				"GPS"
-			};
-			cmb_ComportSetting_Input.Items.AddRange(items12);
+			});
 			cmb_ComportSetting_Input.Location = new System.Drawing.Point(78, 41);
 			cmb_ComportSetting_Input.Name = "cmb_ComportSetting_Input";
 			cmb_ComportSetting_Input.Size = new System.Drawing.Size(87, 20);
@@ -683,12 +671,11 @@ namespace valmetra
 			cmb_ComportSetting_Object.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_Object.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_Object.FormattingEnabled = true;
-			object[] items13 = 
+			cmb_ComportSetting_Object.Items.AddRange(new object[]
 			{
 				"OFF",
 				"ON"
-			};
-			cmb_ComportSetting_Object.Items.AddRange(items13);
+			});
 			cmb_ComportSetting_Object.Location = new System.Drawing.Point(78, 197);
 			cmb_ComportSetting_Object.Name = "cmb_ComportSetting_Object";
 			cmb_ComportSetting_Object.Size = new System.Drawing.Size(87, 20);
@@ -697,12 +684,11 @@ namespace valmetra
 			cmb_ComportSetting_Weather.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_Weather.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_Weather.FormattingEnabled = true;
-			object[] items14 = 
+			cmb_ComportSetting_Weather.Items.AddRange(new object[]
 			{
 				"OFF",
 				"ON"
-			};
-			cmb_ComportSetting_Weather.Items.AddRange(items14);
+			});
 			cmb_ComportSetting_Weather.Location = new System.Drawing.Point(78, 171);
 			cmb_ComportSetting_Weather.Name = "cmb_ComportSetting_Weather";
 			cmb_ComportSetting_Weather.Size = new System.Drawing.Size(87, 20);
@@ -718,12 +704,11 @@ namespace valmetra
 			cmb_ComportSetting_Item.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_ComportSetting_Item.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_ComportSetting_Item.FormattingEnabled = true;
-			object[] items15 = 
+			cmb_ComportSetting_Item.Items.AddRange(new object[]
 			{
 				"OFF",
 				"ON"
-			};
-			cmb_ComportSetting_Item.Items.AddRange(items15);
+			});
 			cmb_ComportSetting_Item.Location = new System.Drawing.Point(78, 223);
 			cmb_ComportSetting_Item.Name = "cmb_ComportSetting_Item";
 			cmb_ComportSetting_Item.Size = new System.Drawing.Size(87, 20);
@@ -764,7 +749,7 @@ namespace valmetra
 			cmb_AprsCommon_TimeZone.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsCommon_TimeZone.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsCommon_TimeZone.FormattingEnabled = true;
-			object[] items16 = 
+			cmb_AprsCommon_TimeZone.Items.AddRange(new object[]
 			{
 				"UTC-13:00",
 				"UTC-12:30",
@@ -819,8 +804,7 @@ namespace valmetra
 				"UTC+12:00",
 				"UTC+12:30",
 				"UTC+13:00"
-			};
-			cmb_AprsCommon_TimeZone.Items.AddRange(items16);
+			});
 			cmb_AprsCommon_TimeZone.Location = new System.Drawing.Point(137, 329);
 			cmb_AprsCommon_TimeZone.Name = "cmb_AprsCommon_TimeZone";
 			cmb_AprsCommon_TimeZone.Size = new System.Drawing.Size(87, 20);
@@ -836,7 +820,7 @@ namespace valmetra
 			cmb_AprsCommon_PositionComment.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsCommon_PositionComment.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsCommon_PositionComment.FormattingEnabled = true;
-			object[] items17 = 
+			cmb_AprsCommon_PositionComment.Items.AddRange(new object[]
 			{
 				"OFF Duty",
 				"En Route",
@@ -853,8 +837,7 @@ namespace valmetra
 				"Custum5",
 				"Custum6",
 				"EMERGENCY!"
-			};
-			cmb_AprsCommon_PositionComment.Items.AddRange(items17);
+			});
 			cmb_AprsCommon_PositionComment.Location = new System.Drawing.Point(137, 303);
 			cmb_AprsCommon_PositionComment.Name = "cmb_AprsCommon_PositionComment";
 			cmb_AprsCommon_PositionComment.Size = new System.Drawing.Size(87, 20);
@@ -870,12 +853,11 @@ namespace valmetra
 			cmb_AprsCommon_GpsUnitAltitude.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsCommon_GpsUnitAltitude.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsCommon_GpsUnitAltitude.FormattingEnabled = true;
-			object[] items18 = 
+			cmb_AprsCommon_GpsUnitAltitude.Items.AddRange(new object[]
 			{
 				"m",
 				"ft"
-			};
-			cmb_AprsCommon_GpsUnitAltitude.Items.AddRange(items18);
+			});
 			cmb_AprsCommon_GpsUnitAltitude.Location = new System.Drawing.Point(137, 252);
 			cmb_AprsCommon_GpsUnitAltitude.Name = "cmb_AprsCommon_GpsUnitAltitude";
 			cmb_AprsCommon_GpsUnitAltitude.Size = new System.Drawing.Size(87, 20);
@@ -891,13 +873,12 @@ namespace valmetra
 			cmb_AprsCommon_GpsUnitSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsCommon_GpsUnitSpeed.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsCommon_GpsUnitSpeed.FormattingEnabled = true;
-			object[] items19 = 
+			cmb_AprsCommon_GpsUnitSpeed.Items.AddRange(new object[]
 			{
 				"km/h",
 				"knot",
 				"mph"
-			};
-			cmb_AprsCommon_GpsUnitSpeed.Items.AddRange(items19);
+			});
 			cmb_AprsCommon_GpsUnitSpeed.Location = new System.Drawing.Point(137, 226);
 			cmb_AprsCommon_GpsUnitSpeed.Name = "cmb_AprsCommon_GpsUnitSpeed";
 			cmb_AprsCommon_GpsUnitSpeed.Size = new System.Drawing.Size(87, 20);
@@ -913,12 +894,11 @@ namespace valmetra
 			cmb_AprsCommon_GpsUnitPosition.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsCommon_GpsUnitPosition.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsCommon_GpsUnitPosition.FormattingEnabled = true;
-			object[] items20 = 
+			cmb_AprsCommon_GpsUnitPosition.Items.AddRange(new object[]
 			{
 				".MMM'",
 				"'SS\""
-			};
-			cmb_AprsCommon_GpsUnitPosition.Items.AddRange(items20);
+			});
 			cmb_AprsCommon_GpsUnitPosition.Location = new System.Drawing.Point(137, 200);
 			cmb_AprsCommon_GpsUnitPosition.Name = "cmb_AprsCommon_GpsUnitPosition";
 			cmb_AprsCommon_GpsUnitPosition.Size = new System.Drawing.Size(87, 20);
@@ -934,12 +914,11 @@ namespace valmetra
 			cmb_AprsCommon_GpsTimeSet.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsCommon_GpsTimeSet.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsCommon_GpsTimeSet.FormattingEnabled = true;
-			object[] items21 = 
+			cmb_AprsCommon_GpsTimeSet.Items.AddRange(new object[]
 			{
 				"AUTO",
 				"MANUAL"
-			};
-			cmb_AprsCommon_GpsTimeSet.Items.AddRange(items21);
+			});
 			cmb_AprsCommon_GpsTimeSet.Location = new System.Drawing.Point(138, 174);
 			cmb_AprsCommon_GpsTimeSet.Name = "cmb_AprsCommon_GpsTimeSet";
 			cmb_AprsCommon_GpsTimeSet.Size = new System.Drawing.Size(87, 20);
@@ -955,12 +934,11 @@ namespace valmetra
 			cmb_AprsCommon_GpsPower.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			cmb_AprsCommon_GpsPower.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmb_AprsCommon_GpsPower.FormattingEnabled = true;
-			object[] items22 = 
+			cmb_AprsCommon_GpsPower.Items.AddRange(new object[]
 			{
 				"OFF",
 				"ON"
-			};
-			cmb_AprsCommon_GpsPower.Items.AddRange(items22);
+			});
 			cmb_AprsCommon_GpsPower.Location = new System.Drawing.Point(137, 148);
 			cmb_AprsCommon_GpsPower.Name = "cmb_AprsCommon_GpsPower";
 			cmb_AprsCommon_GpsPower.Size = new System.Drawing.Size(87, 20);
