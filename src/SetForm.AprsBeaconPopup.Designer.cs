@@ -5,7 +5,7 @@ namespace valmetra
 {
 	public partial class SetForm : System.Windows.Forms.Form
 	{
-		private void InitializeComponentPart8()
+		private void InitializeAprsBeaconPopup()
 		{
 			lbl_AprsCommon_GpsPower.Location = new System.Drawing.Point(4, 151);
 			lbl_AprsCommon_GpsPower.Name = "lbl_AprsCommon_GpsPower";

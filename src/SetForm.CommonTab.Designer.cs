@@ -8,7 +8,7 @@ namespace valmetra
     {       
 
         //初期化
-        private void InitializeComponentPart2()
+        private void InitializeCommonTab()
         {
             tbc_Setting.Size = new System.Drawing.Size(1008, 710);
             this.tbc_Setting.TabIndex=0;

@@ -7,7 +7,7 @@ namespace valmetra
 {
 	public partial class SetForm : System.Windows.Forms.Form
 	{
-		private void InitializeComponentPart5()
+		private void InitializeMyPosition()
 		{
 			this.grb_MyPosition.Controls.Add(this.rdb_MyPosition_P2);
 			this.grb_MyPosition.Controls.Add(this.rdb_MyPosition_P1);

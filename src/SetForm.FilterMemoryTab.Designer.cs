@@ -10,7 +10,7 @@ namespace valmetra
         /// <summary>
         /// Run this last: it ends initialization and resumes layout for every group on the form.
         /// </summary>
-        private void InitializeComponentPart11()
+        private void InitializeFilterMemoryTab()
         {
             grb_SmartBeaconing3.TabStop = false;
 

@@ -16,7 +16,7 @@ namespace valmetra
 		/// <summary>
 		/// Lays out controls and wires handlers; the GROUP box starts hidden and disabled.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeGmWiresXTab()
 		{
 			this.dgv_messageSave.ScrollBars = System.Windows.Forms.ScrollBars.Horizontal;
 			this.dgv_messageSave.Size = new System.Drawing.Size(556, 239);

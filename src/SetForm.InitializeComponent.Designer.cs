@@ -9,7 +9,7 @@ namespace valmetra
     public partial class SetForm : Form
     {
         /// <summary>
-        /// Builds every control and suspends layout before the numbered parts run.
+        /// Builds every control and suspends layout before the parts below lay them out, in order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -860,16 +860,16 @@ namespace valmetra
             this.tbc_Setting.Location = new System.Drawing.Point(0, 0);
             this.tbc_Setting.Name = "tbc_Setting";
             this.tbc_Setting.SelectedIndex = 0;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
-            this.InitializeComponentPart11();
+            this.InitializeCommonTab();
+            this.InitializeSignalingTxRxDisplay();
+            this.InitializeGmWiresXTab();
+            this.InitializeMyPosition();
+            this.InitializeMyPositionMsgText();
+            this.InitializeSymbolMsgGroupComport();
+            this.InitializeAprsBeaconPopup();
+            this.InitializeRingerUnitStatusDigiPath();
+            this.InitializeSmartBeaconing();
+            this.InitializeFilterMemoryTab();
         }
     }
 }

@@ -8,7 +8,7 @@ namespace valmetra
     public partial class SetForm : Form 
     {
         // メソッド
-        private void InitializeComponentPart6() {
+        private void InitializeMyPositionMsgText() {
             this.txt_MyPosition_P4LanDD.TextAlign = HorizontalAlignment.Right;
             this.txt_MyPosition_P4LanDD.TextChanged += new EventHandler(this.txt_MyPosition_P4LanDD_TextChanged);
             this.txt_MyPosition_P4LanDD.KeyPress += new KeyPressEventHandler(this.txt_Num_KeyPress);

@@ -10,7 +10,7 @@ namespace valmetra
         /// <summary>
         /// Lays out ringer, unit, status-text and digi-path controls and wires their handlers.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeRingerUnitStatusDigiPath()
         {
             cmb_AprsRinger_AckRej.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cmb_AprsRinger_AckRej.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

@@ -11,7 +11,7 @@ namespace valmetra
         /// <summary>
         /// Combo boxes are DropDownList, so each setting only takes listed items.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeSignalingTxRxDisplay()
         {
             this.grb_Signaling.Controls.Add(this.cmb_Signaling_PagerRxCode1);
             this.grb_Signaling.Controls.Add(this.lbl_Signaling_PagerRxCode1);

@@ -11,7 +11,7 @@ namespace valmetra
         /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
         /// コード エディタで変更しないでください。
         /// </summary>
-        private void InitializeComponentPart10()
+        private void InitializeSmartBeaconing()
         {
             // 
             // txt_DigiPath_P85

@@ -12,7 +12,7 @@ namespace valmetra
 {
 	public partial class SetForm : Form
 	{
-		private void InitializeComponentPart7()
+		private void InitializeSymbolMsgGroupComport()
 		{
 			cmb_MySymbol_2.Items.AddRange(new object[]
 			{
